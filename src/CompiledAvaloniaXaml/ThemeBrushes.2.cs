@@ -1,0 +1,689 @@
+using System.Runtime.CompilerServices;
+using System;
+using Avalonia.Controls;
+using Avalonia.Markup.Xaml.MarkupExtensions;
+using Avalonia.Media.Immutable;
+using Avalonia.Media;
+using Avalonia.Data;
+using Avalonia.Styling;
+using Avalonia.Markup.Xaml.Styling;
+using Avalonia.Animation;
+using CompiledAvaloniaXaml;
+using Avalonia;
+
+namespace CompiledAvaloniaXaml {
+    public partial class ThemeBrushes {
+        private partial class BrushFactory
+        {
+            /// <summary>
+            /// Builds a new SolidColorBrush whose Color comes from the
+            /// "LayerOnMicaBaseAltFillColorSecondary" resource. This is a static lookup, so the key
+            /// is resolved once, while this method runs. A later change to that resource does not
+            /// reach a brush that was already built. Every call returns a separate instance.
+            /// </summary>
+            public static object BuildLayerOnMicaBaseAltFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            // The brush becomes the current parent so that the resource lookup runs with it in
+            // scope. Each PushParent must be matched by a PopParent before the method returns.
+            // Otherwise the context is left holding this brush as parent.
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseAltFillColorSecondaryBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorSecondary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            // Setting the target property before ProvideValue tells the extension that it is
+            // filling SolidColorBrush.ColorProperty. The property is cleared right after, so a
+            // later ProvideValue on the same context does not see it as its target.
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            // ProvideValue returns object, so the value reaches the brush below without a
+            // compile-time type check.
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseAltFillColorSecondaryBrush, obj1);
+            // This pop pairs with the push above. Keep the pair around the lookup if steps are
+            // reordered.
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern as the brush above, for the
+            /// "LayerOnMicaBaseAltFillColorTertiary" key.
+            /// </summary>
+            public static object BuildLayerOnMicaBaseAltFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseAltFillColorTertiaryBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTertiary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseAltFillColorTertiaryBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "LayerOnMicaBaseAltFillColorTransparent". The brush
+            /// takes whatever colour that resource holds.
+            /// </summary>
+            public static object BuildLayerOnMicaBaseAltFillColorTransparentBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseAltFillColorTransparentBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTransparent");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseAltFillColorTransparentBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "SolidBackgroundFillColorBase". The local variable
+            /// name differs from the key, and only the key string decides the colour.
+            /// </summary>
+            public static object BuildSolidBackgroundFillColorBaseBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseFillColorDefaultBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBase");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseFillColorDefaultBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "SolidBackgroundFillColorSecondary".
+            /// </summary>
+            public static object BuildSolidBackgroundFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseFillColorSecondaryBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorSecondary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseFillColorSecondaryBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "SolidBackgroundFillColorTertiary".
+            /// </summary>
+            public static object BuildSolidBackgroundFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseFillColorTertiaryBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorTertiary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseFillColorTertiaryBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "SolidBackgroundFillColorQuarternary". The key must
+            /// match the resource's spelling exactly, so renaming it here alone breaks the lookup.
+            /// </summary>
+            public static object BuildSolidBackgroundFillColorQuarternaryBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseFillColorQuarternaryBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorQuarternary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseFillColorQuarternaryBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Follows the same pattern, for "SolidBackgroundFillColorBaseAlt".
+            /// </summary>
+            public static object BuildSolidBackgroundFillColorBaseAltBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseFillColorDefaultBaseAltBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBaseAlt");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_baseFillColorDefaultBaseAltBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Unlike the other solid brushes, this one binds Color to "SystemAccentColor" as a
+            /// dynamic resource. The brush therefore follows later changes to that resource, such
+            /// as an accent or theme switch, instead of keeping the value found at build time.
+            /// </summary>
+            public static object BindSystemAccentColorBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _baseAccentDefaultSolidColorBrush = obj;
+            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColor");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            // For a dynamic resource the extension yields a binding, not a colour. That is why the
+            // result is applied with Bind below rather than assigned.
+            IBinding obj1 = extension0.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            // The binding is attached to ColorProperty of this brush. A one-time assignment would
+            // not keep the colour in step with the resource.
+            Avalonia.AvaloniaObjectExtensions.Bind(_baseAccentDefaultSolidColorBrush, Avalonia.Media.SolidColorBrush.ColorProperty, obj1, (object)null);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorSuccess", using the same push, target, resolve and
+            /// pop order as the first brush.
+            /// </summary>
+            public static object BuildSystemFillColorSuccessBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _successDefaultSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccess");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_successDefaultSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorCaution", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorCautionBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _cautionDefaultSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCaution");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_cautionDefaultSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorCritical", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorCriticalBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _criticalDefaultSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCritical");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_criticalDefaultSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorNeutral", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorNeutralBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _neutralDefaultSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutral");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_neutralDefaultSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorSolidNeutral". The local variable name differs from
+            /// the key, and the key decides the colour.
+            /// </summary>
+            public static object BuildSystemFillColorSolidNeutralBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _neutralInverseDefaultSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutral");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_neutralInverseDefaultSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorAttentionBackground", using the same order of
+            /// steps.
+            /// </summary>
+            public static object BuildSystemFillColorAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _attentionBackgroundSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorAttentionBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_attentionBackgroundSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorSuccessBackground", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorSuccessBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _successBackgroundSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccessBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_successBackgroundSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorCautionBackground", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorCautionBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _cautionBackgroundSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCautionBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_cautionBackgroundSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorCriticalBackground", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorCriticalBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _criticalBackgroundSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCriticalBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_criticalBackgroundSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorNeutralBackground", using the same order of steps.
+            /// </summary>
+            public static object BuildSystemFillColorNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _neutralBackgroundSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutralBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_neutralBackgroundSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorSolidAttentionBackground". The local variable name
+            /// differs from the key, and the key decides the colour.
+            /// </summary>
+            public static object BuildSystemFillColorSolidAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _attentionBackgroundInverseSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidAttentionBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_attentionBackgroundInverseSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Static lookup of "SystemFillColorSolidNeutralBackground". The local variable name
+            /// differs from the key, and the key decides the colour.
+            /// </summary>
+            public static object BuildSystemFillColorSolidNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
+            Avalonia.Media.SolidColorBrush obj = property;
+            context.PushParent((object)obj);
+            Avalonia.Media.SolidColorBrush _neutralBackgroundInverseSolidColorBrush = obj;
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutralBackground");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
+            object obj1 = extension.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(_neutralBackgroundInverseSolidColorBrush, obj1);
+            context.PopParent();
+            return property;
+            }
+            /// <summary>
+            /// Builds a stroke gradient that runs from "ControlStrokeColorSecondary" to
+            /// "ControlStrokeColorDefault". Both stop colours are static lookups, resolved once
+            /// while this method runs.
+            /// </summary>
+            public static object BuildControlStrokeSecondaryDefaultGradientBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
+            Avalonia.Media.LinearGradientBrush obj = property;
+            // The brush stays pushed until the final PopParent. Each gradient stop is pushed and
+            // popped inside it, so the stack unwinds as stop, stop, then brush.
+            context.PushParent((object)obj);
+            ((Avalonia.Media.Brush)obj).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            // Start and end use absolute units along Y, so the gradient always spans 3 units
+            // whatever the height of the painted area. Beyond the last stop, the last colour
+            // holds. For example, on a 32-unit-tall control the blend covers only 3 of the 32
+            // units.
+            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
+            obj.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
+            // The next step mirrors the brush vertically about the transform origin set above, at
+            // relative Y 0.5, which is the middle of the painted area. As a result the 3-unit band
+            // lands on the bottom edge instead of the top. Dropping either the ScaleY of -1 or
+            // that origin moves the band elsewhere.
+            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
+            ((Avalonia.Media.Brush)obj).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            {
+            ScaleY = -1.0
+            };
+            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = linearGradientBrush;
+            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj1 = gradientStop;
+            context.PushParent((object)obj1);
+            // Offset 0.33 over the 3-unit span keeps the secondary colour solid for about the
+            // first unit (0.33 × 3 ≈ 1). The colour then blends into the default colour, which is
+            // reached at 3 units.
+            obj1.Offset = 0.33;
+            Avalonia.Media.GradientStop gradientStop1 = obj1;
+            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            // The target here is GradientStop.ColorProperty, not the brush's Color. The lookup is
+            // therefore resolved for the stop.
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj4 = extension0.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop1, obj4);
+            context.PopParent();
+            // The stop is added only after its colour is resolved and its own parent entry has
+            // been popped.
+            gradientStops1.Add(gradientStop);
+            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj5 = gradientStop2;
+            context.PushParent((object)obj5);
+            // Offset 1.0 puts the default colour exactly at the 3-unit end point. Stops are added
+            // in ascending order, 0.33 then 1.0.
+            obj5.Offset = 1.0;
+            Avalonia.Media.GradientStop gradientStop3 = obj5;
+            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj6 = extension1.ProvideValue(context2);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop3, obj6);
+            context.PopParent();
+            gradientStops2.Add(gradientStop2);
+            // This pops the brush pushed at the start. It must come after both stop pops.
+            context.PopParent();
+            return (object)linearGradientBrush;
+            }
+            /// <summary>
+            /// Builds a gradient in relative units from the top (0) to the bottom (1) of the
+            /// painted area, with no transform, so it scales with the height.
+            /// "ControlStrokeColorDefault" holds down to the middle, blends into
+            /// "ControlStrokeColorSecondary" between 50% and 70%, and the secondary colour fills
+            /// the rest. For example, on a 30-unit-tall control the default colour fills 0–15, the
+            /// blend spans 15–21, and the secondary colour fills 21–30.
+            /// </summary>
+            public static object BuildControlStrokeDefaultSecondaryGradientBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
+            Avalonia.Media.LinearGradientBrush obj = property;
+            context.PushParent((object)obj);
+            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Relative);
+            obj.EndPoint = new Avalonia.RelativePoint(0.0, 1.0, Avalonia.RelativeUnit.Relative);
+            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
+            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = obj;
+            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj1 = gradientStop;
+            context.PushParent((object)obj1);
+            // At 0.5 the upper half keeps the default colour, because the first stop's colour
+            // extends back to offset 0.
+            obj1.Offset = 0.5;
+            Avalonia.Media.GradientStop gradientStop1 = obj1;
+            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj4 = extension0.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop1, obj4);
+            context.PopParent();
+            gradientStops1.Add(gradientStop);
+            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj5 = gradientStop2;
+            context.PushParent((object)obj5);
+            // The blend zone is 0.7 − 0.5 = 0.2 of the height. Moving either offset widens or
+            // narrows it.
+            obj5.Offset = 0.7;
+            Avalonia.Media.GradientStop gradientStop3 = obj5;
+            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj6 = extension1.ProvideValue(context2);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop3, obj6);
+            context.PopParent();
+            gradientStops2.Add(gradientStop2);
+            // This closes the brush's push after both stops have been popped and added.
+            context.PopParent();
+            return (object)linearGradientBrush;
+            }
+            /// <summary>
+            /// Uses the same geometry as the Secondary-to-Default stroke gradient: a 3-unit
+            /// absolute span flipped to the bottom edge, with stops at 0.33 and 1.0. The colours
+            /// come from the on-accent resources instead.
+            /// </summary>
+            public static object BuildControlStrokeOnAccentGradientBrush(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
+            Avalonia.Media.LinearGradientBrush obj = property;
+            context.PushParent((object)obj);
+            ((Avalonia.Media.Brush)obj).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            // Like the first gradient, this uses absolute units from 0 to 3 along Y. The offsets
+            // below are fractions of those 3 units.
+            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
+            obj.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
+            // The vertical mirror about relative Y 0.5 that follows moves the band to the bottom
+            // edge. It relies on the origin set just above.
+            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
+            ((Avalonia.Media.Brush)obj).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            {
+            ScaleY = -1.0
+            };
+            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = linearGradientBrush;
+            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj1 = gradientStop;
+            context.PushParent((object)obj1);
+            obj1.Offset = 0.33;
+            Avalonia.Media.GradientStop gradientStop1 = obj1;
+            // The first stop at 0.33 (about 1 unit) is "ControlStrokeColorOnAccentSecondary". The
+            // stop at 1.0 (3 units) is "ControlStrokeColorOnAccentDefault".
+            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentSecondary");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj4 = extension0.ProvideValue(context1);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop1, obj4);
+            context.PopParent();
+            gradientStops1.Add(gradientStop);
+            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
+            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
+            Avalonia.Media.GradientStop obj5 = gradientStop2;
+            context.PushParent((object)obj5);
+            obj5.Offset = 1.0;
+            Avalonia.Media.GradientStop gradientStop3 = obj5;
+            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentDefault");
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
+            object obj6 = extension1.ProvideValue(context2);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.pj(gradientStop3, obj6);
+            context.PopParent();
+            gradientStops2.Add(gradientStop2);
+            context.PopParent();
+            // The stack is back to its state on entry. Both stops and the brush have each been
+            // popped once.
+            return (object)linearGradientBrush;
+            }
+            /// <summary>
+            /// Builds a brush with a fixed colour and no resource lookup, so theme or resource
+            /// changes never affect it. Color.FromUInt32 reads its argument as packed ARGB, with
+            /// alpha in the top byte.
+            /// </summary>
+            public static object BuildRedBrushPrimary(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as BuildRedBrushPrimary. Each call returns its own
+            /// instance, so changing one brush's Color leaves the others untouched.
+            /// </summary>
+            public static object BuildRedBrushSecondary(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildRedBrushTertiary(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildRedBrushQuaternary(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildRedBrushQuinary(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+        }
+    }
+}

@@ -1,0 +1,518 @@
+using System;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+using Avalonia.Media;
+
+namespace CompiledAvaloniaXaml
+{
+    public partial class r
+    {
+    private partial class XamlClosure_2 {
+        public static object Build_54(System.IServiceProvider d)
+        {
+            // Each call builds a fresh brush, so two consumers of the same key never share or
+            // mutate one instance. The same applies to every builder below.
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            // The brush is pushed as the current parent before the colour is resolved. The
+            // resource lookup then starts from this brush and walks outward. Resolving before the
+            // push would search from the wrong starting point.
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorSecondary");
+            var g0_1 = c;
+            // The target property must be set before ProvideValue. The extension reads it to know
+            // it is producing a value for ColorProperty.
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            // The target is cleared straight after use so a later extension on the same context
+            // never sees this stale target.
+            c.ProvideTargetProperty = null;
+            // Binding rather than assigning keeps the colour tied to the resource key. When the
+            // palette switches between light and dark, the brush updates without being rebuilt.
+            g0_0.Bind(c0_0, g1_0);
+            // The pop must pair with the push above. If an exception escapes between them, the
+            // parent stack is left one entry deep.
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_55(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorInputActive");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_56(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorDisabled");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            // Text brush that follows the primary text colour live.
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_57(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_58(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Same key as the builder above, but each call still returns its own brush. Changing one
+        /// key does not change the others, so all three must be edited together to stay in step.
+        /// </summary>
+        public static object Build_59(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// A third live brush on the primary text colour, kept separate from the two above.
+        /// </summary>
+        public static object Build_60(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_61(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Same key as the builder above, built as an independent brush.
+        /// </summary>
+        public static object Build_62(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_63(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorTertiary");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        public static object Build_64(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorDisabled");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Uses the strong stroke colour, distinct from the default stroke used by the neighbouring
+        /// builders.
+        /// </summary>
+        public static object Build_65(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrongStrokeColorDefault");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+        
+        /// <summary>
+        /// Same stroke key as Build_57. The two brushes are separate objects, so restyling one
+        /// leaves the other unchanged.
+        /// </summary>
+        public static object Build_66(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Warning brush that tracks the caution fill colour live.
+        /// </summary>
+        public static object Build_67(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCaution");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Error brush that tracks the critical fill colour live.
+        /// </summary>
+        public static object Build_68(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCritical");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+    }
+    private partial class XamlClosure_3 {
+        /// <summary>
+        /// The colour is resolved once, when the brush is built. A later palette switch does not
+        /// change this brush, unlike the dynamic brushes built with Bind.
+        /// </summary>
+        public static object Build_1(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            // A static lookup needs the key to exist when this runs. A key defined only later, or
+            // only in a dictionary not yet merged, will fail to resolve at load.
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorPrimary");
+            var g1_0 = c;
+            // The target property is set so the static lookup can convert its result to a Color
+            // for ColorProperty.
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            // The value is applied once through a setter, not through a binding, so nothing here
+            // reacts to later theme changes.
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        
+        /// <summary>
+        /// Builds the shared context used by every builder in this closure. Its parent service
+        /// provider supplies the enclosing root object when one is present.
+        /// </summary>
+        public static XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> CreateContext(System.IServiceProvider parent = null)
+        {
+            // The URI identifies this resource file to the context, so lookups and errors made
+            // through it are tied to this file. Every brush built in this file shares one context
+            // shape, so a change here affects all of them.
+            var c = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(parent, new object[] { r.v.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
+            // A null parent is allowed. The context is then built without a root object, and
+            // resource lookups can only walk the parents pushed onto it.
+            if (parent!=null)
+            {
+                var g0_0 = parent.GetService(typeof(global::Avalonia.Markup.Xaml.IRootObjectProvider));
+                // The root object provider is optional. When it is absent, RootObject stays unset
+                // rather than failing, so callers must not assume it is present.
+                if (g0_0!=null)
+                {
+                    // The cast assumes the root of this file is a ResourceDictionary. A different
+                    // root type would throw InvalidCastException here.
+                    c.RootObject = (global::Avalonia.Controls.ResourceDictionary)((global::Avalonia.Markup.Xaml.IRootObjectProvider)g0_0).RootObject;
+                }
+            }
+            return c;
+        }
+
+        /// <summary>
+        /// Fixed-at-load brush on the secondary text colour.
+        /// </summary>
+        public static object Build_2(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorSecondary");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Fixed-at-load brush on the tertiary text colour.
+        /// </summary>
+        public static object Build_3(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorTertiary");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Fixed-at-load brush on the disabled text colour.
+        /// </summary>
+        public static object Build_4(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorDisabled");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Fixed-at-load brush on the inverse text colour. Because it is static, it keeps the
+        /// palette that was active when it was built.
+        /// </summary>
+        public static object Build_5(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorInverse");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Live accent brush. It follows accent changes because it binds rather than copies.
+        /// </summary>
+        public static object Build_6(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Same accent key as Build_6, as a separate brush instance.
+        /// </summary>
+        public static object Build_7(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Live accent brush one step from the Light3 pair above.
+        /// </summary>
+        public static object Build_8(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight2");
+            var g0_1 = c;
+            c.ProvideTargetProperty = c0_0;
+            var g1_0 = c0_1.ProvideValue(g0_1);
+            c.ProvideTargetProperty = null;
+            g0_0.Bind(c0_0, g1_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Disabled accent text is resolved once at load, even though the accent brushes above it
+        /// are live. These can drift apart after a theme switch.
+        /// </summary>
+        public static object Build_9(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("AccentTextFillColorDisabled");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+
+        /// <summary>
+        /// Selected text on accent, fixed at load like the other static brushes.
+        /// </summary>
+        public static object Build_10(System.IServiceProvider d)
+        {
+            var c = CreateContext(d);
+            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            c.PushParent(g0_0);
+            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextOnAccentFillColorSelectedText");
+            var g1_0 = c;
+            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var g2_0 = g0_1.ProvideValue(g1_0);
+            c.ProvideTargetProperty = null;
+            XamlDynamicSetters.pi(g0_0, g2_0);
+            c.PopParent();
+            return g0_0;
+        }
+        }
+    internal class u : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
+        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new u();
+        }
+    internal class v : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
+        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new v();
+        }
+    }
+}

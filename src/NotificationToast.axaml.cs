@@ -1,0 +1,167 @@
+using System;
+using Avalonia.Data;
+using Avalonia.Markup.Xaml.MarkupExtensions;
+using Avalonia.Media;
+
+public partial class ThemeBrushes
+{
+      private partial class XamlClosure_3
+      {
+            /// <summary>
+            /// Binds Color to the live "SystemAccentColor" resource, so the brush changes when the
+            /// system accent changes. A new brush is made on every call, so each consumer gets its
+            /// own instance.
+            /// </summary>
+            public static object BuildDynamicAccentColorBrush(IServiceProvider serviceProvider)
+            {
+                  var brush = new SolidColorBrush();
+                  // ProvideValue runs with the caller's serviceProvider, so "SystemAccentColor" is
+                  // resolved from that provider's resource scope.
+                  brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColor").ProvideValue(serviceProvider));
+                  return brush;
+            }
+
+            public static object BuildDynamicAccentColorDark1Brush(IServiceProvider serviceProvider)
+            {
+                  var brush = new SolidColorBrush();
+                  brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
+                  return brush;
+            }
+
+            /// <summary>
+            /// Same colour source as the Dark1 brush. Opacity is set on the brush rather than
+            /// folded into the colour's alpha, so the 0.9 factor still applies after the bound
+            /// accent colour changes.
+            /// </summary>
+            public static object BuildDynamicAccentColorDark1Opacity90Brush(IServiceProvider serviceProvider)
+            {
+                  var brush = new SolidColorBrush();
+                  brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
+                  // Opacity multiplies whatever alpha the accent colour has. For example, an
+                  // opaque accent (alpha 255) draws at about 230 of 255.
+                  brush.Opacity = 0.9;
+                  return brush;
+            }
+
+            /// <summary>
+            /// Same as the 90% variant but at 0.8. An opaque accent draws at about 204 of 255
+            /// alpha.
+            /// </summary>
+            public static object BuildDynamicAccentColorDark1Opacity80Brush(IServiceProvider serviceProvider)
+            {
+                  var brush = new SolidColorBrush();
+                  brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
+                  brush.Opacity = 0.8;
+                  return brush;
+            }
+
+            /// <summary>
+            /// Every static builder below goes through BuildStaticBrush. A resource key only exists
+            /// as the string literal in each method, so renaming a palette entry means changing
+            /// that literal by hand.
+            /// </summary>
+            public static object BuildAccentFillColorDisabledBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "AccentFillColorDisabled");
+
+            public static object BuildControlStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorDefault");
+
+            public static object BuildControlStrokeColorSecondaryBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorSecondary");
+
+            public static object BuildControlStrokeColorOnAccentDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentDefault");
+
+            public static object BuildControlStrokeColorOnAccentSecondaryBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentSecondary");
+
+            public static object BuildControlStrokeColorOnAccentTertiaryBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentTertiary");
+
+            public static object BuildControlStrokeColorOnAccentDisabledBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentDisabled");
+
+            public static object BuildControlStrokeColorForStrongFillWhenOnImageBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrokeColorForStrongFillWhenOnImage");
+
+            public static object BuildCardStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "CardStrokeColorDefault");
+
+            public static object BuildCardStrokeColorDefaultSolidBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "CardStrokeColorDefaultSolid");
+
+            public static object BuildControlStrongStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrongStrokeColorDefault");
+
+            public static object BuildControlStrongStrokeColorDisabledBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "ControlStrongStrokeColorDisabled");
+
+            public static object BuildSurfaceStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorDefault");
+
+            public static object BuildSurfaceStrokeColorFlyoutBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorFlyout");
+
+            public static object BuildSurfaceStrokeColorInverseBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorInverse");
+
+            public static object BuildDividerStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "DividerStrokeColorDefault");
+
+            public static object BuildFocusStrokeColorOuterBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "FocusStrokeColorOuter");
+
+            public static object BuildFocusStrokeColorInnerBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "FocusStrokeColorInner");
+
+            /// <summary>
+            /// Card backgrounds use the static lookup, so they do not follow live accent changes
+            /// the way the four dynamic brushes above do.
+            /// </summary>
+            public static object BuildCardBackgroundFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "CardBackgroundFillColorDefault");
+
+            public static object BuildCardBackgroundFillColorSecondaryBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "CardBackgroundFillColorSecondary");
+
+            public static object BuildSmokeFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "SmokeFillColorDefault");
+
+            public static object BuildLayerFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "LayerFillColorDefault");
+
+            public static object BuildLayerFillColorAltBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "LayerFillColorAlt");
+
+            public static object BuildLayerOnAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "LayerOnAcrylicFillColorDefault");
+
+            public static object BuildLayerOnAccentAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "LayerOnAccentAcrylicFillColorDefault");
+
+            public static object BuildLayerOnMicaBaseAltFillColorDefaultBrush(IServiceProvider serviceProvider)
+                  => BuildStaticBrush(serviceProvider, "LayerOnMicaBaseAltFillColorDefault");
+
+            /// <summary>
+            /// Resolves colorKey once, when the brush is built. If the lookup returns a binding,
+            /// the brush is bound to it. If it returns a plain Color, that colour is copied in and
+            /// later changes to the resource are not seen. If it returns anything else, the brush
+            /// keeps its default colour and no error is raised, so a mistyped key fails silently.
+            /// </summary>
+            private static SolidColorBrush BuildStaticBrush(IServiceProvider serviceProvider, string colorKey)
+            {
+                  var brush = new SolidColorBrush();
+                  // StaticResourceExtension looks up colorKey through serviceProvider at the time
+                  // this method runs. A theme or palette switch after that point does not reach a
+                  // brush that has already been built.
+                  var value = new StaticResourceExtension(colorKey).ProvideValue(serviceProvider);
+                  // The binding case is tested first, so a lookup result that can still change is
+                  // bound rather than being dropped by the Color test.
+                  if (value is IBinding binding)
+                        brush.Bind(SolidColorBrush.ColorProperty, binding);
+                  else if (value is Color color)
+                        brush.Color = color;
+                  return brush;
+            }
+      }
+}
