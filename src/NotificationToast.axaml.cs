@@ -3,9 +3,11 @@ using Avalonia.Data;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 
+namespace CompiledAvaloniaXaml;
+
 public partial class ThemeBrushes
 {
-      private partial class XamlClosure_3
+      private partial class BrushFactory
       {
             /// <summary>
             /// Binds Color to the live "SystemAccentColor" resource, so the brush changes when the

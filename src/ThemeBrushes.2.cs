@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 using Avalonia;
 
+namespace CompiledAvaloniaXaml;
+
 public partial class ThemeBrushes
 {
     private partial class BrushFactory

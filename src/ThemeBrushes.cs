@@ -4,9 +4,11 @@ using Avalonia.Data;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 
+namespace CompiledAvaloniaXaml;
+
 public partial class ThemeBrushes {
 
-    private partial class XamlClosure_3 {
+    private partial class BrushFactory {
 
         public static object BuildTextOnAccentPrimaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "TextOnAccentFillColorPrimary");

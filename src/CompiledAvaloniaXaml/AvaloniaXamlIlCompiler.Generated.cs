@@ -5,9 +5,9 @@ using Avalonia.Media;
 
 namespace CompiledAvaloniaXaml
 {
-	public partial class ThemeBrushes
+	public partial class XamlIlPopulateTrampoline
 	{
-		private partial class BrushBuilders
+		private partial class XamlClosure_2
 		{
 			public static object BuildTextPrimaryBrush(global::System.IServiceProvider serviceProvider)
 			{

@@ -11,8 +11,8 @@ namespace CompiledAvaloniaXaml {
     using Avalonia.Markup.Xaml.MarkupExtensions;
     using Avalonia.Media;
 
-    public partial class ThemeBrushes {
-        private partial class BrushFactory {
+    public partial class XamlIlPopulateTrampoline {
+        private partial class XamlClosure_2 {
             /// <summary>
             /// Resolves the brush colour from the "SystemAccentColorDark2" resource through a
             /// binding rather than a one-off lookup, so the brush recolours whenever that resource

@@ -684,6 +684,39 @@ namespace CompiledAvaloniaXaml {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
             }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildSystemColorHighlightTextColorBrush2(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildSystemColorHotlightColorBrush2(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
+            /// <summary>
+            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// </summary>
+            public static object BuildSystemColorGrayTextColorBrush2(System.IServiceProvider serviceProvider)
+            {
+            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
+            return (object)new Avalonia.Media.SolidColorBrush()
+            {
+            Color = Avalonia.Media.Color.FromUInt32(4294902015U)
+            };
+            }
         }
     }
 }

@@ -6,7 +6,7 @@ using Avalonia.Media;
 
 namespace CompiledAvaloniaXaml
 {
-    public partial class r
+    public partial class XamlIlPopulateTrampoline
     {
     private partial class XamlClosure_2 {
         public static object Build_54(System.IServiceProvider d)
@@ -287,12 +287,15 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
     }
-    private partial class XamlClosure_3 {
+    }
+    public partial class ThemeBrushes
+    {
+    private partial class BrushFactory {
         /// <summary>
         /// The colour is resolved once, when the brush is built. A later palette switch does not
         /// change this brush, unlike the dynamic brushes built with Bind.
         /// </summary>
-        public static object Build_1(System.IServiceProvider d)
+        public static object BuildTextFillColorPrimaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -344,7 +347,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Fixed-at-load brush on the secondary text colour.
         /// </summary>
-        public static object Build_2(System.IServiceProvider d)
+        public static object BuildTextFillColorSecondaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -362,7 +365,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Fixed-at-load brush on the tertiary text colour.
         /// </summary>
-        public static object Build_3(System.IServiceProvider d)
+        public static object BuildTextFillColorTertiaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -380,7 +383,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Fixed-at-load brush on the disabled text colour.
         /// </summary>
-        public static object Build_4(System.IServiceProvider d)
+        public static object BuildTextFillColorDisabledBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -399,7 +402,7 @@ namespace CompiledAvaloniaXaml
         /// Fixed-at-load brush on the inverse text colour. Because it is static, it keeps the
         /// palette that was active when it was built.
         /// </summary>
-        public static object Build_5(System.IServiceProvider d)
+        public static object BuildTextFillColorInverseBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -417,7 +420,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Live accent brush. It follows accent changes because it binds rather than copies.
         /// </summary>
-        public static object Build_6(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorPrimaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -434,9 +437,9 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>
-        /// Same accent key as Build_6, as a separate brush instance.
+        /// Same accent key as BuildAccentTextFillColorPrimaryBrush, as a separate brush instance.
         /// </summary>
-        public static object Build_7(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorSecondaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -455,7 +458,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Live accent brush one step from the Light3 pair above.
         /// </summary>
-        public static object Build_8(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorTertiaryBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -475,7 +478,7 @@ namespace CompiledAvaloniaXaml
         /// Disabled accent text is resolved once at load, even though the accent brushes above it
         /// are live. These can drift apart after a theme switch.
         /// </summary>
-        public static object Build_9(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorDisabledBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -493,7 +496,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Selected text on accent, fixed at load like the other static brushes.
         /// </summary>
-        public static object Build_10(System.IServiceProvider d)
+        public static object BuildTextOnAccentFillColorSelectedTextBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -508,11 +511,16 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
         }
+    }
+    public partial class r
+    {
     internal class u : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
         public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new u();
+        public global::System.Collections.Generic.IReadOnlyDictionary<string, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces => global::XamlIlContext.XmlNamespaceInfo.Default;
         }
     internal class v : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
         public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new v();
+        public global::System.Collections.Generic.IReadOnlyDictionary<string, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces => global::XamlIlContext.XmlNamespaceInfo.Default;
         }
     }
 }

@@ -9,16 +9,16 @@ using global::Avalonia.Media;
 using global::Avalonia.Metadata;
 namespace CompiledAvaloniaXaml
 {
-    public partial class r
+    public partial class ThemeBrushes
     {
-        private partial class XamlClosure_3
+        private partial class BrushFactory
         {
             /// <summary>
-            /// Every Build_ method returns a new brush on each call, so callers never share one
+            /// Every builder here returns a new brush on each call, so callers never share one
             /// instance. Each one pushes the brush as parent before a resource lookup and pops it
             /// before returning, which keeps the context's parent stack balanced across calls.
             /// </summary>
-            public static object Build_72(global::System.IServiceProvider param)
+            public static object BuildSolidBackgroundFillColorQuarternaryBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -44,7 +44,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_73(global::System.IServiceProvider param)
+            public static object BuildSolidBackgroundFillColorBaseAltBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -65,7 +65,7 @@ namespace CompiledAvaloniaXaml
             /// This is the only brush here that follows its colour live. The others copy their
             /// colour once when they are built.
             /// </summary>
-            public static object Build_74(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorAttentionBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -87,7 +87,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_75(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSuccessBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -104,7 +104,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_76(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCautionBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -121,7 +121,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_77(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCriticalBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -138,7 +138,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_78(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorNeutralBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -155,7 +155,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_79(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidNeutralBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -172,7 +172,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_80(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorAttentionBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_81(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSuccessBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -206,7 +206,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_82(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCautionBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -223,7 +223,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_83(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCriticalBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -240,7 +240,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_84(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorNeutralBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -257,7 +257,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_85(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidAttentionBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -274,7 +274,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_86(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidNeutralBackgroundBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -292,11 +292,11 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Build_87 through Build_94 all use the same fixed colour and read no theme resource,
+            /// The eight SystemColor builders below all use the same fixed colour and read no theme resource,
             /// so they look the same in light and dark themes. Changing the number in one of them
             /// changes only that brush.
             /// </summary>
-            public static object Build_87(global::System.IServiceProvider param)
+            public static object BuildSystemColorWindowTextColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -306,7 +306,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_88(global::System.IServiceProvider param)
+            public static object BuildSystemColorWindowColorBrush(global::System.IServiceProvider param)
             {
                 // The context is created but not used, because no resource lookup happens for a
                 // fixed colour.
@@ -318,7 +318,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_89(global::System.IServiceProvider param)
+            public static object BuildSystemColorButtonFaceColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -328,7 +328,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_90(global::System.IServiceProvider param)
+            public static object BuildSystemColorButtonTextColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -338,7 +338,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_91(global::System.IServiceProvider param)
+            public static object BuildSystemColorHighlightColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -348,7 +348,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_92(global::System.IServiceProvider param)
+            public static object BuildSystemColorHighlightTextColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -358,7 +358,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_93(global::System.IServiceProvider param)
+            public static object BuildSystemColorHotlightColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -368,7 +368,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_94(global::System.IServiceProvider param)
+            public static object BuildSystemColorGrayTextColorBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
@@ -382,7 +382,7 @@ namespace CompiledAvaloniaXaml
             /// Border shading. The gradient runs top to bottom over only the first 3
             /// device-independent pixels, whatever the control's height.
             /// </summary>
-            public static object Build_95(global::System.IServiceProvider param)
+            public static object BuildControlElevationBorderBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.LinearGradientBrush();
@@ -433,10 +433,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Unlike Build_95, this gradient uses relative units, so it stretches over the full
-            /// height of whatever it paints.
+            /// Unlike BuildControlElevationBorderBrush, this gradient uses relative units, so it
+            /// stretches over the full height of whatever it paints.
             /// </summary>
-            public static object Build_96(global::System.IServiceProvider param)
+            public static object BuildCircleElevationBorderBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.LinearGradientBrush();
@@ -480,10 +480,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same 3 px band as Build_95, but mirrored so the shading sits at the bottom edge, and
-            /// using the on-accent stroke colours.
+            /// Same 3 px band as BuildControlElevationBorderBrush, but mirrored so the shading sits
+            /// at the bottom edge, and using the on-accent stroke colours.
             /// </summary>
-            public static object Build_97(global::System.IServiceProvider param)
+            public static object BuildAccentControlElevationBorderBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.LinearGradientBrush();
@@ -536,10 +536,10 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Build_98 through Build_102 wrap text colours from the theme. Like the other static
+            /// The five light TextFillColor builders below wrap text colours from the theme. Like the other static
             /// lookups, each copies its colour once, when the brush is built.
             /// </summary>
-            public static object Build_98(global::System.IServiceProvider param)
+            public static object BuildTextFillColorPrimaryBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -556,7 +556,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_99(global::System.IServiceProvider param)
+            public static object BuildTextFillColorSecondaryBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -573,7 +573,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_100(global::System.IServiceProvider param)
+            public static object BuildTextFillColorTertiaryBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -590,7 +590,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_101(global::System.IServiceProvider param)
+            public static object BuildTextFillColorDisabledBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -607,7 +607,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object Build_102(global::System.IServiceProvider param)
+            public static object BuildTextFillColorInverseBrush2(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
