@@ -111,7 +111,7 @@ public class MainViewModelTests
         Directory.CreateDirectory(Path.Combine(tree.Output, "TEST12345 - Test: Game"));
         var (window, viewModel) = await OpenMainWindow(tree);
         Assert.Equal(("No match found", "Overwrite", true), (viewModel.DiscKeyName, viewModel.DumpActionText, viewModel.WarnVisible));
-        Assert.Contains("exists already", viewModel.WarnText);
+        Assert.Contains("dump folder exists", viewModel.WarnText);
 
         using (var launcher = new FakeLauncher())
         {

@@ -108,10 +108,10 @@ public partial class Main : ViewModelBase
         var dumpExists = Directory.Exists(Path.Combine(OutputDir, DumpFolderName(disc)));
         DumpActionText = dumpExists ? "Overwrite" : "Dump";
         if (dumpExists)
-            warnings.Add("The dump folder exists already");
+            warnings.Add("The dump folder exists");
         if (discKeyPath is null)
         {
-            warnings.Add("No disc key found, so the dump can't be validated");
+            warnings.Add("No disc key, so the dump can't be validated");
             ActionUri = DiscKeysHelpUri;
         }
         WarnText = string.Join(". ", warnings);
