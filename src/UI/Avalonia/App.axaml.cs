@@ -28,6 +28,8 @@ public partial class App : Application
     {
         if (ApplicationLifetime is IClassicDesktopStyleApplicationLifetime desktop)
             desktop.MainWindow = CreateStartWindow(Environment.IsPrivilegedProcess);
+        if (PlatformSettings is { } platformSettings)
+            platformSettings.ColorValuesChanged += OnPlatformColorsChanged;
         base.OnFrameworkInitializationCompleted();
     }
 
@@ -41,8 +43,6 @@ public partial class App : Application
             ? new ErrorStub { DataContext = new ErrorStubViewModel() }
             : new MainWindow { DataContext = new ViewModels.Main() };
         window.ActualThemeVariantChanged += OnThemeChanged;
-        if (PlatformSettings is { } platformSettings)
-            platformSettings.ColorValuesChanged += OnPlatformColorsChanged;
         return window;
     }
 
