@@ -451,9 +451,9 @@ namespace CompiledAvaloniaXaml
                 var __xaml_type_1 = new global::Avalonia.Media.GradientStop();
                 var parent_18 = __xaml_type_1;
                 __xaml_context.PushParent(parent_18);
-                parent_18.Offset = 0.7;
+                parent_18.Offset = 0.5;
                 var parent_25 = parent_18;
-                var __xaml_type_2 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
+                var __xaml_type_2 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
                 var __xaml_context_3 = __xaml_context;
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value = __xaml_type_2.ProvideValue(__xaml_context_3);
@@ -465,9 +465,9 @@ namespace CompiledAvaloniaXaml
                 var __xaml_type_3 = new global::Avalonia.Media.GradientStop();
                 var parent_21 = __xaml_type_3;
                 __xaml_context.PushParent(parent_21);
-                parent_21.Offset = 0.5;
+                parent_21.Offset = 0.7;
                 var parent_26 = parent_21;
-                var __xaml_type_4 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
+                var __xaml_type_4 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
                 var __xaml_context_4 = __xaml_context;
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value_2 = __xaml_type_4.ProvideValue(__xaml_context_4);

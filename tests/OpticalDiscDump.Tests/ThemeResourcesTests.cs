@@ -60,6 +60,11 @@ public class ThemeResourcesTests
         var elevation = Assert.IsType<LinearGradientBrush>(Resolve("ControlElevationBorderBrush", variant));
         Assert.Equal(new[] { dictionary["ControlStrokeColorSecondary"], dictionary["ControlStrokeColorDefault"] },
             elevation.GradientStops.Select(stop => (object?)stop.Color));
+        // Skia draws the stops in list order, so they must ascend: the default stroke down to the
+        // middle, blending into the secondary one by 70%.
+        var circle = Assert.IsType<LinearGradientBrush>(Resolve("CircleElevationBorderBrush", variant));
+        Assert.Equal(new[] { (0.5, dictionary["ControlStrokeColorDefault"]), (0.7, dictionary["ControlStrokeColorSecondary"]) },
+            circle.GradientStops.Select(stop => (stop.Offset, (object?)stop.Color)));
 
         using (new PlatformAccent())
             Assert.Equal(Accent, ColorOf("AccentFillColorSelectedTextBackgroundBrush", variant));
