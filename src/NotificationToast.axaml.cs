@@ -14,7 +14,7 @@ public partial class ThemeBrushes
             /// system accent changes. A new brush is made on every call, so each consumer gets its
             /// own instance.
             /// </summary>
-            public static object BuildDynamicAccentColorBrush(IServiceProvider serviceProvider)
+            public static object BuildLightAccentFillColorSelectedTextBackgroundBrush(IServiceProvider serviceProvider)
             {
                   var brush = new SolidColorBrush();
                   // ProvideValue runs with the caller's serviceProvider, so "SystemAccentColor" is
@@ -23,7 +23,7 @@ public partial class ThemeBrushes
                   return brush;
             }
 
-            public static object BuildDynamicAccentColorDark1Brush(IServiceProvider serviceProvider)
+            public static object BuildLightAccentFillColorDefaultBrush(IServiceProvider serviceProvider)
             {
                   var brush = new SolidColorBrush();
                   brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
@@ -35,7 +35,7 @@ public partial class ThemeBrushes
             /// folded into the colour's alpha, so the 0.9 factor still applies after the bound
             /// accent colour changes.
             /// </summary>
-            public static object BuildDynamicAccentColorDark1Opacity90Brush(IServiceProvider serviceProvider)
+            public static object BuildLightAccentFillColorSecondaryBrush(IServiceProvider serviceProvider)
             {
                   var brush = new SolidColorBrush();
                   brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
@@ -49,7 +49,7 @@ public partial class ThemeBrushes
             /// Same as the 90% variant but at 0.8. An opaque accent draws at about 204 of 255
             /// alpha.
             /// </summary>
-            public static object BuildDynamicAccentColorDark1Opacity80Brush(IServiceProvider serviceProvider)
+            public static object BuildLightAccentFillColorTertiaryBrush(IServiceProvider serviceProvider)
             {
                   var brush = new SolidColorBrush();
                   brush.Bind(SolidColorBrush.ColorProperty, new DynamicResourceExtension("SystemAccentColorDark1").ProvideValue(serviceProvider));
@@ -62,86 +62,86 @@ public partial class ThemeBrushes
             /// as the string literal in each method, so renaming a palette entry means changing
             /// that literal by hand.
             /// </summary>
-            public static object BuildAccentFillColorDisabledBrush(IServiceProvider serviceProvider)
+            public static object BuildLightAccentFillColorDisabledBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "AccentFillColorDisabled");
 
-            public static object BuildControlStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorDefault");
 
-            public static object BuildControlStrokeColorSecondaryBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorSecondaryBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorSecondary");
 
-            public static object BuildControlStrokeColorOnAccentDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorOnAccentDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentDefault");
 
-            public static object BuildControlStrokeColorOnAccentSecondaryBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorOnAccentSecondaryBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentSecondary");
 
-            public static object BuildControlStrokeColorOnAccentTertiaryBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorOnAccentTertiaryBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentTertiary");
 
-            public static object BuildControlStrokeColorOnAccentDisabledBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorOnAccentDisabledBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorOnAccentDisabled");
 
-            public static object BuildControlStrokeColorForStrongFillWhenOnImageBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrokeColorForStrongFillWhenOnImageBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrokeColorForStrongFillWhenOnImage");
 
-            public static object BuildCardStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightCardStrokeColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "CardStrokeColorDefault");
 
-            public static object BuildCardStrokeColorDefaultSolidBrush(IServiceProvider serviceProvider)
+            public static object BuildLightCardStrokeColorDefaultSolidBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "CardStrokeColorDefaultSolid");
 
-            public static object BuildControlStrongStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrongStrokeColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrongStrokeColorDefault");
 
-            public static object BuildControlStrongStrokeColorDisabledBrush(IServiceProvider serviceProvider)
+            public static object BuildLightControlStrongStrokeColorDisabledBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "ControlStrongStrokeColorDisabled");
 
-            public static object BuildSurfaceStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightSurfaceStrokeColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorDefault");
 
-            public static object BuildSurfaceStrokeColorFlyoutBrush(IServiceProvider serviceProvider)
+            public static object BuildLightSurfaceStrokeColorFlyoutBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorFlyout");
 
-            public static object BuildSurfaceStrokeColorInverseBrush(IServiceProvider serviceProvider)
+            public static object BuildLightSurfaceStrokeColorInverseBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "SurfaceStrokeColorInverse");
 
-            public static object BuildDividerStrokeColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightDividerStrokeColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "DividerStrokeColorDefault");
 
-            public static object BuildFocusStrokeColorOuterBrush(IServiceProvider serviceProvider)
+            public static object BuildLightFocusStrokeColorOuterBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "FocusStrokeColorOuter");
 
-            public static object BuildFocusStrokeColorInnerBrush(IServiceProvider serviceProvider)
+            public static object BuildLightFocusStrokeColorInnerBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "FocusStrokeColorInner");
 
             /// <summary>
             /// Card backgrounds use the static lookup, so they do not follow live accent changes
             /// the way the four dynamic brushes above do.
             /// </summary>
-            public static object BuildCardBackgroundFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightCardBackgroundFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "CardBackgroundFillColorDefault");
 
-            public static object BuildCardBackgroundFillColorSecondaryBrush(IServiceProvider serviceProvider)
+            public static object BuildLightCardBackgroundFillColorSecondaryBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "CardBackgroundFillColorSecondary");
 
-            public static object BuildSmokeFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightSmokeFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "SmokeFillColorDefault");
 
-            public static object BuildLayerFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightLayerFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "LayerFillColorDefault");
 
-            public static object BuildLayerFillColorAltBrush(IServiceProvider serviceProvider)
+            public static object BuildLightLayerFillColorAltBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "LayerFillColorAlt");
 
-            public static object BuildLayerOnAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "LayerOnAcrylicFillColorDefault");
 
-            public static object BuildLayerOnAccentAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnAccentAcrylicFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "LayerOnAccentAcrylicFillColorDefault");
 
-            public static object BuildLayerOnMicaBaseAltFillColorDefaultBrush(IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnMicaBaseAltFillColorDefaultBrush(IServiceProvider serviceProvider)
                   => BuildStaticBrush(serviceProvider, "LayerOnMicaBaseAltFillColorDefault");
 
             /// <summary>

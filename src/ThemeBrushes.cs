@@ -10,105 +10,105 @@ public partial class ThemeBrushes {
 
     private partial class BrushFactory {
 
-        public static object BuildTextOnAccentPrimaryBrush(IServiceProvider services) {
+        public static object BuildTextOnAccentFillColorPrimaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "TextOnAccentFillColorPrimary");
         }
 
-        public static object BuildTextOnAccentSecondaryBrush(IServiceProvider services) {
+        public static object BuildTextOnAccentFillColorSecondaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "TextOnAccentFillColorSecondary");
         }
 
-        public static object BuildTextOnAccentDisabledBrush(IServiceProvider services) {
+        public static object BuildTextOnAccentFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "TextOnAccentFillColorDisabled");
         }
 
-        public static object BuildControlFillDefaultBrush(IServiceProvider services) {
+        public static object BuildControlFillColorDefaultBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorDefault");
         }
 
-        public static object BuildControlFillSecondaryBrush(IServiceProvider services) {
+        public static object BuildControlFillColorSecondaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorSecondary");
         }
 
-        public static object BuildControlFillTertiaryBrush(IServiceProvider services) {
+        public static object BuildControlFillColorTertiaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorTertiary");
         }
 
-        public static object BuildControlFillDisabledBrush(IServiceProvider services) {
+        public static object BuildControlFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorDisabled");
         }
 
-        public static object BuildControlFillTransparentBrush(IServiceProvider services) {
+        public static object BuildControlFillColorTransparentBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorTransparent");
         }
 
-        public static object BuildControlFillInputActiveBrush(IServiceProvider services) {
+        public static object BuildControlFillColorInputActiveBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlFillColorInputActive");
         }
 
-        public static object BuildControlStrongFillDefaultBrush(IServiceProvider services) {
+        public static object BuildControlStrongFillColorDefaultBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlStrongFillColorDefault");
         }
 
-        public static object BuildControlStrongFillDisabledBrush(IServiceProvider services) {
+        public static object BuildControlStrongFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlStrongFillColorDisabled");
         }
 
-        public static object BuildControlSolidFillDefaultBrush(IServiceProvider services) {
+        public static object BuildControlSolidFillColorDefaultBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlSolidFillColorDefault");
         }
 
-        public static object BuildSubtleFillTransparentBrush(IServiceProvider services) {
+        public static object BuildSubtleFillColorTransparentBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "SubtleFillColorTransparent");
         }
 
-        public static object BuildSubtleFillSecondaryBrush(IServiceProvider services) {
+        public static object BuildSubtleFillColorSecondaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "SubtleFillColorSecondary");
         }
 
-        public static object BuildSubtleFillTertiaryBrush(IServiceProvider services) {
+        public static object BuildSubtleFillColorTertiaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "SubtleFillColorTertiary");
         }
 
-        public static object BuildSubtleFillDisabledBrush(IServiceProvider services) {
+        public static object BuildSubtleFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "SubtleFillColorDisabled");
         }
 
-        public static object BuildControlAltFillTransparentBrush(IServiceProvider services) {
+        public static object BuildControlAltFillColorTransparentBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlAltFillColorTransparent");
         }
 
-        public static object BuildControlAltFillSecondaryBrush(IServiceProvider services) {
+        public static object BuildControlAltFillColorSecondaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlAltFillColorSecondary");
         }
 
-        public static object BuildControlAltFillTertiaryBrush(IServiceProvider services) {
+        public static object BuildControlAltFillColorTertiaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlAltFillColorTertiary");
         }
 
-        public static object BuildControlAltFillQuaternaryBrush(IServiceProvider services) {
+        public static object BuildControlAltFillColorQuarternaryBrush(IServiceProvider services) {
             // The key is spelled "Quarternary" while the method says "Quaternary". The string must
             // match the resource key exactly, or the brush falls back to the default Color.
             return CreateStaticColorBrush(services, "ControlAltFillColorQuarternary");
         }
 
-        public static object BuildControlAltFillDisabledBrush(IServiceProvider services) {
+        public static object BuildControlAltFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlAltFillColorDisabled");
         }
 
-        public static object BuildControlOnImageFillDefaultBrush(IServiceProvider services) {
+        public static object BuildControlOnImageFillColorDefaultBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlOnImageFillColorDefault");
         }
 
-        public static object BuildControlOnImageFillSecondaryBrush(IServiceProvider services) {
+        public static object BuildControlOnImageFillColorSecondaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlOnImageFillColorSecondary");
         }
 
-        public static object BuildControlOnImageFillTertiaryBrush(IServiceProvider services) {
+        public static object BuildControlOnImageFillColorTertiaryBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlOnImageFillColorTertiary");
         }
 
-        public static object BuildControlOnImageFillDisabledBrush(IServiceProvider services) {
+        public static object BuildControlOnImageFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "ControlOnImageFillColorDisabled");
         }
 
@@ -116,15 +116,15 @@ public partial class ThemeBrushes {
         /// The accent brushes use dynamic lookup so they track the system accent colour as it
         /// changes. The other brushes take their colour once, when built.
         /// </summary>
-        public static object BuildSystemAccentBoundBrush(IServiceProvider services) {
+        public static object BuildAccentFillColorSelectedTextBackgroundBrush(IServiceProvider services) {
             return CreateDynamicColorBrush(services, "SystemAccentColor");
         }
 
-        public static object BuildSystemAccentLight2BoundBrush(IServiceProvider services) {
+        public static object BuildAccentFillColorDefaultBrush(IServiceProvider services) {
             return CreateDynamicColorBrush(services, "SystemAccentColorLight2");
         }
 
-        public static object BuildSystemAccentLight2BoundBrushOpacity09(IServiceProvider services) {
+        public static object BuildAccentFillColorSecondaryBrush(IServiceProvider services) {
             // Opacity applies to the whole brush and is separate from Color. The 0.9 is kept while
             // the bound accent colour changes.
             SolidColorBrush brush = CreateDynamicColorBrush(services, "SystemAccentColorLight2");
@@ -132,7 +132,7 @@ public partial class ThemeBrushes {
             return brush;
         }
 
-        public static object BuildSystemAccentLight2BoundBrushOpacity08(IServiceProvider services) {
+        public static object BuildAccentFillColorTertiaryBrush(IServiceProvider services) {
             // Same as the 0.9 variant but at 0.8. An accent colour of alpha 255 is painted at
             // about 204 of 255.
             SolidColorBrush brush = CreateDynamicColorBrush(services, "SystemAccentColorLight2");
@@ -140,7 +140,7 @@ public partial class ThemeBrushes {
             return brush;
         }
 
-        public static object BuildAccentFillDisabledBrush(IServiceProvider services) {
+        public static object BuildAccentFillColorDisabledBrush(IServiceProvider services) {
             return CreateStaticColorBrush(services, "AccentFillColorDisabled");
         }
 

@@ -9,103 +9,103 @@ namespace CompiledAvaloniaXaml
 	{
 		private partial class XamlClosure_2
 		{
-			public static object BuildTextPrimaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderHeaderForegroundPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "TextFillColorPrimary");
 			}
-			public static object BuildCardBackgroundBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderHeaderBackgroundPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "CardBackgroundFillColorSecondary");
 			}
-			public static object BuildControlStrokeDefaultBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderHeaderBorderBrushPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlStrokeColorDefault");
 			}
-			public static object BuildTextSecondaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderHeaderForegroundPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "TextFillColorSecondary");
 			}
-			public static object BuildWhiteBrushPrimary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBackground(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildWhiteBrushSecondary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBorderBrush(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildWhiteBrushTertiary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBackgroundPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildWhiteBrushQuaternary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBorderBrushPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildWhiteBrushQuinary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBackgroundPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildWhiteBrushSenary(global::System.IServiceProvider serviceProvider)
+			public static object BuildExpanderChevronBorderBrushPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildTransparentWhiteBrush();
 			}
-			public static object BuildControlFillDefaultBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBackground(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlFillColorDefault");
 			}
-			public static object BuildControlStrokeDefaultOutlineBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBorderBrush(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlStrokeColorDefault");
 			}
-			public static object BuildControlFillSecondaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBackgroundPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlFillColorSecondary");
 			}
-			public static object BuildControlStrokeSecondaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBorderBrushPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlStrokeColorSecondary");
 			}
-			public static object BuildControlFillTertiaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBackgroundPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlFillColorTertiary");
 			}
-			public static object BuildControlStrokeDefaultBorderBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxBorderBrushPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlStrokeColorDefault");
 			}
-			public static object BuildTextTertiaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxForegroundPressed(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "TextFillColorTertiary");
 			}
-			public static object BuildSolidBackgroundQuaternaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxDropDownBackground(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "SolidBackgroundFillColorQuarternary");
 			}
-			public static object BuildControlStrokeDefaultStrokeBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxDropDownBorderBrush(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlStrokeColorDefault");
 			}
-			public static object BuildControlAltFillTertiaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxItemBackgroundPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlAltFillColorTertiary");
 			}
-			public static object BuildTextOnAccentFillPrimaryBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxItemForegroundSelected(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "TextOnAccentFillColorPrimary");
 			}
-			public static object BuildTextOnAccentFillPrimaryAltBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildComboBoxItemForegroundSelectedPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "TextOnAccentFillColorPrimary");
 			}
-			public static object BuildStrokeGradientBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildTextControlBorderBrush(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildStrokeGradient(serviceProvider);
 			}
-			public static object BuildStrokeGradientAltBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildTextControlBorderBrushPointerOver(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildStrokeGradient(serviceProvider);
 			}
-			public static object BuildControlFillDefaultAltBrush(global::System.IServiceProvider serviceProvider)
+			public static object BuildTextControlBackground(global::System.IServiceProvider serviceProvider)
 			{
 				return BuildResourceBoundBrush(serviceProvider, "ControlFillColorDefault");
 			}

@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml {
             /// binding rather than a one-off lookup, so the brush recolours whenever that resource
             /// changes with the theme.
             /// </summary>
-            public static object CreateAccentDark2Brush(IServiceProvider serviceProvider) {
+            public static object BuildLightLinkButtonForeground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 // The brush is pushed as parent so the dynamic resource lookup starts at the brush
@@ -39,7 +39,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentDark1Brush(IServiceProvider serviceProvider) {
+            public static object BuildLightLinkButtonForegroundTertiary(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -56,7 +56,7 @@ namespace CompiledAvaloniaXaml {
             /// This follows the stroke colour meant for strong fills on images. It updates on theme
             /// change like the others.
             /// </summary>
-            public static object CreateStrokeOnImageBrush(IServiceProvider serviceProvider) {
+            public static object BuildLightExpanderHeaderBackgroundPointerOver(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -70,10 +70,10 @@ namespace CompiledAvaloniaXaml {
             }
 
             /// <summary>
-            /// This binds the same key as CreateAccentDark1Brush but returns a separate brush
+            /// This binds the same key as BuildLightLinkButtonForegroundTertiary but returns a separate brush
             /// instance, so the two can be changed independently.
             /// </summary>
-            public static object CreateAccentDark1AltBrush(IServiceProvider serviceProvider) {
+            public static object BuildLightComboBoxItemBackgroundSelected(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -86,7 +86,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentBrush(IServiceProvider serviceProvider) {
+            public static object BuildLightComboBoxItemBackgroundSelectedPointerOver(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -104,7 +104,7 @@ namespace CompiledAvaloniaXaml {
             /// brush itself stays on the parent stack while each stop is pushed and popped inside
             /// it.
             /// </summary>
-            public static object CreateAccentGradientBrush(IServiceProvider serviceProvider) {
+            public static object BuildLightTextControlBorderBrushFocused(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 LinearGradientBrush brush = new LinearGradientBrush();
                 context.PushParent(brush);
@@ -155,7 +155,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// This is a third separate brush bound to "SystemAccentColorDark1".
             /// </summary>
-            public static object CreateAccentDark1BrushThird(IServiceProvider serviceProvider) {
+            public static object BuildLightProgressBarForeground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -172,14 +172,14 @@ namespace CompiledAvaloniaXaml {
             /// The colour is fixed and does not follow the theme. FromUInt32 reads the value as
             /// ARGB, with alpha in the top byte.
             /// </summary>
-            public static object CreateFixedColorBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkDimGreyText(IServiceProvider serviceProvider) {
                 // The context is built, but the fixed colour needs no resource lookup, so the
                 // result is not kept.
                 CreateContext(serviceProvider);
                 return new SolidColorBrush { Color = Color.FromUInt32(4289309609u) };
             }
 
-            public static object CreateFixedColorBrushTwo(IServiceProvider serviceProvider) {
+            public static object BuildDarkToggleSwitchKnobFillOff(IServiceProvider serviceProvider) {
                 CreateContext(serviceProvider);
                 return new SolidColorBrush { Color = Color.FromUInt32(4291743438u) };
             }
@@ -187,12 +187,12 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// This colour is fixed and ignores theme changes.
             /// </summary>
-            public static object CreateBlackBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkToggleSwitchKnobFillOn(IServiceProvider serviceProvider) {
                 CreateContext(serviceProvider);
                 return new SolidColorBrush { Color = Color.FromUInt32(4278190080u) };
             }
 
-            public static object CreateAccentLight2Brush(IServiceProvider serviceProvider) {
+            public static object BuildDarkToggleSwitchFillOn(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -205,7 +205,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentLight3Brush(IServiceProvider serviceProvider) {
+            public static object BuildDarkLinkButtonForeground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -222,7 +222,7 @@ namespace CompiledAvaloniaXaml {
             /// This is a separate instance bound to "SystemAccentColorLight2", like the other
             /// Light2 brushes.
             /// </summary>
-            public static object CreateAccentLight2AltBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkLinkButtonForegroundTertiary(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -235,7 +235,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateFillSecondaryBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkExpanderHeaderBackgroundPointerOver(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -248,7 +248,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentLight2ThirdBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkComboBoxItemBackgroundSelected(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -261,7 +261,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentLight1Brush(IServiceProvider serviceProvider) {
+            public static object BuildDarkComboBoxItemBackgroundSelectedPointerOver(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -278,7 +278,7 @@ namespace CompiledAvaloniaXaml {
             /// Same layout as the accent gradient: fixed 2-unit span, flipped about the vertical
             /// midpoint. Only the first stop's resource differs.
             /// </summary>
-            public static object CreateLightGradientBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkTextControlBorderBrushFocused(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 LinearGradientBrush brush = new LinearGradientBrush();
                 context.PushParent(brush);
@@ -313,7 +313,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateAccentLight2FourthBrush(IServiceProvider serviceProvider) {
+            public static object BuildDarkProgressBarForeground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -329,7 +329,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// The colour is fixed ARGB and does not change with the theme.
             /// </summary>
-            public static object CreateFixedColorBrushThree(IServiceProvider serviceProvider) {
+            public static object BuildCaptionCloseButtonBackgroundHover(IServiceProvider serviceProvider) {
                 CreateContext(serviceProvider);
                 return new SolidColorBrush { Color = Color.FromUInt32(4291046172u) };
             }
@@ -337,7 +337,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// The colour is fixed ARGB and does not change with the theme.
             /// </summary>
-            public static object CreateFixedColorBrushFour(IServiceProvider serviceProvider) {
+            public static object BuildCaptionCloseButtonBackgroundPressed(IServiceProvider serviceProvider) {
                 CreateContext(serviceProvider);
                 return new SolidColorBrush { Color = Color.FromUInt32(4289931036u) };
             }
@@ -346,7 +346,7 @@ namespace CompiledAvaloniaXaml {
             /// The card fill follows "CardBackgroundFillColorDefault", so it changes with the
             /// theme.
             /// </summary>
-            public static object CreateCardBackgroundBrush(IServiceProvider serviceProvider) {
+            public static object BuildExpanderHeaderBackground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -359,7 +359,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateCardStrokeBrush(IServiceProvider serviceProvider) {
+            public static object BuildExpanderHeaderBorderBrush(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -372,7 +372,7 @@ namespace CompiledAvaloniaXaml {
                 return brush;
             }
 
-            public static object CreateTextPrimaryBrush(IServiceProvider serviceProvider) {
+            public static object BuildExpanderHeaderForeground(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);
@@ -389,7 +389,7 @@ namespace CompiledAvaloniaXaml {
             /// This shares its resource key with the second stop of both gradients. Changing that
             /// resource recolours all three together.
             /// </summary>
-            public static object CreateControlStrokeBrush(IServiceProvider serviceProvider) {
+            public static object BuildExpanderHeaderBorderBrushPointerOver(IServiceProvider serviceProvider) {
                 XamlIlContext.Context<ResourceDictionary> context = CreateContext(serviceProvider);
                 SolidColorBrush brush = new SolidColorBrush();
                 context.PushParent(brush);

@@ -21,7 +21,7 @@ namespace CompiledAvaloniaXaml {
             /// is resolved once, while this method runs. A later change to that resource does not
             /// reach a brush that was already built. Every call returns a separate instance.
             /// </summary>
-            public static object BuildLayerOnMicaBaseAltFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnMicaBaseAltFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -51,7 +51,7 @@ namespace CompiledAvaloniaXaml {
             /// Follows the same pattern as the brush above, for the
             /// "LayerOnMicaBaseAltFillColorTertiary" key.
             /// </summary>
-            public static object BuildLayerOnMicaBaseAltFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnMicaBaseAltFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml {
             /// Follows the same pattern, for "LayerOnMicaBaseAltFillColorTransparent". The brush
             /// takes whatever colour that resource holds.
             /// </summary>
-            public static object BuildLayerOnMicaBaseAltFillColorTransparentBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightLayerOnMicaBaseAltFillColorTransparentBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -91,7 +91,7 @@ namespace CompiledAvaloniaXaml {
             /// Follows the same pattern, for "SolidBackgroundFillColorBase". The local variable
             /// name differs from the key, and only the key string decides the colour.
             /// </summary>
-            public static object BuildSolidBackgroundFillColorBaseBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSolidBackgroundFillColorBaseBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -110,7 +110,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorSecondary".
             /// </summary>
-            public static object BuildSolidBackgroundFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSolidBackgroundFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -129,7 +129,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorTertiary".
             /// </summary>
-            public static object BuildSolidBackgroundFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSolidBackgroundFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -149,7 +149,7 @@ namespace CompiledAvaloniaXaml {
             /// Follows the same pattern, for "SolidBackgroundFillColorQuarternary". The key must
             /// match the resource's spelling exactly, so renaming it here alone breaks the lookup.
             /// </summary>
-            public static object BuildSolidBackgroundFillColorQuarternaryBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSolidBackgroundFillColorQuarternaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -168,7 +168,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorBaseAlt".
             /// </summary>
-            public static object BuildSolidBackgroundFillColorBaseAltBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSolidBackgroundFillColorBaseAltBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml {
             /// dynamic resource. The brush therefore follows later changes to that resource, such
             /// as an accent or theme switch, instead of keeping the value found at build time.
             /// </summary>
-            public static object BindSystemAccentColorBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorAttentionBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -213,7 +213,7 @@ namespace CompiledAvaloniaXaml {
             /// Static lookup of "SystemFillColorSuccess", using the same push, target, resolve and
             /// pop order as the first brush.
             /// </summary>
-            public static object BuildSystemFillColorSuccessBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorSuccessBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -232,7 +232,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorCaution", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorCautionBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorCautionBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -251,7 +251,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorCritical", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorCriticalBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorCriticalBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -270,7 +270,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorNeutral", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorNeutralBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorNeutralBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -290,7 +290,7 @@ namespace CompiledAvaloniaXaml {
             /// Static lookup of "SystemFillColorSolidNeutral". The local variable name differs from
             /// the key, and the key decides the colour.
             /// </summary>
-            public static object BuildSystemFillColorSolidNeutralBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorSolidNeutralBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -310,7 +310,7 @@ namespace CompiledAvaloniaXaml {
             /// Static lookup of "SystemFillColorAttentionBackground", using the same order of
             /// steps.
             /// </summary>
-            public static object BuildSystemFillColorAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -329,7 +329,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorSuccessBackground", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorSuccessBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorSuccessBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -348,7 +348,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorCautionBackground", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorCautionBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorCautionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -367,7 +367,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorCriticalBackground", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorCriticalBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorCriticalBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -386,7 +386,7 @@ namespace CompiledAvaloniaXaml {
             /// <summary>
             /// Static lookup of "SystemFillColorNeutralBackground", using the same order of steps.
             /// </summary>
-            public static object BuildSystemFillColorNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -406,7 +406,7 @@ namespace CompiledAvaloniaXaml {
             /// Static lookup of "SystemFillColorSolidAttentionBackground". The local variable name
             /// differs from the key, and the key decides the colour.
             /// </summary>
-            public static object BuildSystemFillColorSolidAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorSolidAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -426,7 +426,7 @@ namespace CompiledAvaloniaXaml {
             /// Static lookup of "SystemFillColorSolidNeutralBackground". The local variable name
             /// differs from the key, and the key decides the colour.
             /// </summary>
-            public static object BuildSystemFillColorSolidNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemFillColorSolidNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
@@ -447,7 +447,7 @@ namespace CompiledAvaloniaXaml {
             /// "ControlStrokeColorDefault". Both stop colours are static lookups, resolved once
             /// while this method runs.
             /// </summary>
-            public static object BuildControlStrokeSecondaryDefaultGradientBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightControlElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
@@ -521,7 +521,7 @@ namespace CompiledAvaloniaXaml {
             /// the rest. For example, on a 30-unit-tall control the default colour fills 0–15, the
             /// blend spans 15–21, and the secondary colour fills 21–30.
             /// </summary>
-            public static object BuildControlStrokeDefaultSecondaryGradientBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightCircleElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
@@ -572,7 +572,7 @@ namespace CompiledAvaloniaXaml {
             /// absolute span flipped to the bottom edge, with stops at 0.33 and 1.0. The colours
             /// come from the on-accent resources instead.
             /// </summary>
-            public static object BuildControlStrokeOnAccentGradientBrush(System.IServiceProvider serviceProvider)
+            public static object BuildLightAccentControlElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
@@ -631,7 +631,7 @@ namespace CompiledAvaloniaXaml {
             /// changes never affect it. Color.FromUInt32 reads its argument as packed ARGB, with
             /// alpha in the top byte.
             /// </summary>
-            public static object BuildRedBrushPrimary(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorWindowTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -640,10 +640,10 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as BuildRedBrushPrimary. Each call returns its own
+            /// Uses the same fixed value as BuildLightSystemColorWindowTextColorBrush. Each call returns its own
             /// instance, so changing one brush's Color leaves the others untouched.
             /// </summary>
-            public static object BuildRedBrushSecondary(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorWindowColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -652,9 +652,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildRedBrushTertiary(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorButtonFaceColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -663,9 +663,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildRedBrushQuaternary(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorButtonTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -674,9 +674,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildRedBrushQuinary(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorHighlightColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -685,9 +685,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildSystemColorHighlightTextColorBrush2(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorHighlightTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -696,9 +696,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildSystemColorHotlightColorBrush2(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorHotlightColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()
@@ -707,9 +707,9 @@ namespace CompiledAvaloniaXaml {
             };
             }
             /// <summary>
-            /// Uses the same fixed value as the other Red brushes, as a new instance on every call.
+            /// Uses the same fixed value as the other SystemColor brushes, as a new instance on every call.
             /// </summary>
-            public static object BuildSystemColorGrayTextColorBrush2(System.IServiceProvider serviceProvider)
+            public static object BuildLightSystemColorGrayTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             return (object)new Avalonia.Media.SolidColorBrush()

@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
     public partial class XamlIlPopulateTrampoline
     {
     private partial class XamlClosure_2 {
-        public static object Build_54(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundPointerOver(System.IServiceProvider d)
         {
             // Each call builds a fresh brush, so two consumers of the same key never share or
             // mutate one instance. The same applies to every builder below.
@@ -38,7 +38,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_55(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundFocused(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -54,7 +54,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_56(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundDisabled(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -71,7 +71,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_57(System.IServiceProvider d)
+        public static object BuildTextControlBorderBrushDisabled(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -87,7 +87,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_58(System.IServiceProvider d)
+        public static object BuildTextControlForeground(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -107,7 +107,7 @@ namespace CompiledAvaloniaXaml
         /// Same key as the builder above, but each call still returns its own brush. Changing one
         /// key does not change the others, so all three must be edited together to stay in step.
         /// </summary>
-        public static object Build_59(System.IServiceProvider d)
+        public static object BuildTextControlForegroundPointerOver(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// A third live brush on the primary text colour, kept separate from the two above.
         /// </summary>
-        public static object Build_60(System.IServiceProvider d)
+        public static object BuildTextControlForegroundFocused(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -142,7 +142,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_61(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForeground(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -161,7 +161,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Same key as the builder above, built as an independent brush.
         /// </summary>
-        public static object Build_62(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundPointerOver(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -177,7 +177,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_63(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundFocused(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -193,7 +193,7 @@ namespace CompiledAvaloniaXaml
             return g0_0;
         }
 
-        public static object Build_64(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundDisabled(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -213,7 +213,7 @@ namespace CompiledAvaloniaXaml
         /// Uses the strong stroke colour, distinct from the default stroke used by the neighbouring
         /// builders.
         /// </summary>
-        public static object Build_65(System.IServiceProvider d)
+        public static object BuildProgressBarBackground(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -230,10 +230,10 @@ namespace CompiledAvaloniaXaml
         }
         
         /// <summary>
-        /// Same stroke key as Build_57. The two brushes are separate objects, so restyling one
+        /// Same stroke key as BuildTextControlBorderBrushDisabled. The two brushes are separate objects, so restyling one
         /// leaves the other unchanged.
         /// </summary>
-        public static object Build_66(System.IServiceProvider d)
+        public static object BuildProgressBarBorderBrush(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -252,7 +252,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Warning brush that tracks the caution fill colour live.
         /// </summary>
-        public static object Build_67(System.IServiceProvider d)
+        public static object BuildProgressBarPausedForegroundColor(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();
@@ -271,7 +271,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>
         /// Error brush that tracks the critical fill colour live.
         /// </summary>
-        public static object Build_68(System.IServiceProvider d)
+        public static object BuildProgressBarErrorForegroundColor(System.IServiceProvider d)
         {
             var c = CreateContext(d);
             var g0_0 = new global::Avalonia.Media.SolidColorBrush();

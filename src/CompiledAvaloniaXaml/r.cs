@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml
             /// instance. Each one pushes the brush as parent before a resource lookup and pops it
             /// before returning, which keeps the context's parent stack balanced across calls.
             /// </summary>
-            public static object BuildSolidBackgroundFillColorQuarternaryBrush2(global::System.IServiceProvider param)
+            public static object BuildSolidBackgroundFillColorQuarternaryBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -44,7 +44,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSolidBackgroundFillColorBaseAltBrush2(global::System.IServiceProvider param)
+            public static object BuildSolidBackgroundFillColorBaseAltBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -87,7 +87,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorSuccessBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSuccessBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -104,7 +104,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorCautionBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCautionBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -121,7 +121,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorCriticalBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCriticalBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -138,7 +138,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorNeutralBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorNeutralBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -155,7 +155,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorSolidNeutralBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidNeutralBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -172,7 +172,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorAttentionBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorAttentionBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorSuccessBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSuccessBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -206,7 +206,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorCautionBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCautionBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -223,7 +223,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorCriticalBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorCriticalBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -240,7 +240,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorNeutralBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorNeutralBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -257,7 +257,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorSolidAttentionBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidAttentionBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -274,7 +274,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildSystemFillColorSolidNeutralBackgroundBrush2(global::System.IServiceProvider param)
+            public static object BuildSystemFillColorSolidNeutralBackgroundBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -539,7 +539,7 @@ namespace CompiledAvaloniaXaml
             /// The five light TextFillColor builders below wrap text colours from the theme. Like the other static
             /// lookups, each copies its colour once, when the brush is built.
             /// </summary>
-            public static object BuildTextFillColorPrimaryBrush2(global::System.IServiceProvider param)
+            public static object BuildLightTextFillColorPrimaryBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -556,7 +556,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildTextFillColorSecondaryBrush2(global::System.IServiceProvider param)
+            public static object BuildLightTextFillColorSecondaryBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -573,7 +573,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildTextFillColorTertiaryBrush2(global::System.IServiceProvider param)
+            public static object BuildLightTextFillColorTertiaryBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -590,7 +590,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildTextFillColorDisabledBrush2(global::System.IServiceProvider param)
+            public static object BuildLightTextFillColorDisabledBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
@@ -607,7 +607,7 @@ namespace CompiledAvaloniaXaml
                 return __xaml_root;
             }
 
-            public static object BuildTextFillColorInverseBrush2(global::System.IServiceProvider param)
+            public static object BuildLightTextFillColorInverseBrush(global::System.IServiceProvider param)
             {
                 var __xaml_context = CreateContext(param);
                 var __xaml_root = new global::Avalonia.Media.SolidColorBrush();
