@@ -41,7 +41,7 @@ namespace CompiledAvaloniaXaml {
             // compile-time type check.
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseAltFillColorSecondaryBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseAltFillColorSecondaryBrush, obj1);
             // This pop pairs with the push above. Keep the pair around the lookup if steps are
             // reordered.
             context.PopParent();
@@ -63,7 +63,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseAltFillColorTertiaryBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseAltFillColorTertiaryBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -83,7 +83,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseAltFillColorTransparentBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseAltFillColorTransparentBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -103,7 +103,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseFillColorDefaultBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseFillColorDefaultBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -122,7 +122,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseFillColorSecondaryBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseFillColorSecondaryBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -141,7 +141,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseFillColorTertiaryBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseFillColorTertiaryBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -161,7 +161,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseFillColorQuarternaryBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseFillColorQuarternaryBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -180,7 +180,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_baseFillColorDefaultBaseAltBrush, obj1);
+            XamlDynamicSetters.SetColor(_baseFillColorDefaultBaseAltBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -225,7 +225,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_successDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_successDefaultSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -244,7 +244,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_cautionDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_cautionDefaultSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -263,7 +263,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_criticalDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_criticalDefaultSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -282,7 +282,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_neutralDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_neutralDefaultSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -302,7 +302,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_neutralInverseDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_neutralInverseDefaultSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -322,7 +322,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_attentionBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_attentionBackgroundSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -341,7 +341,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_successBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_successBackgroundSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -360,7 +360,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_cautionBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_cautionBackgroundSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -379,7 +379,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_criticalBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_criticalBackgroundSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -398,7 +398,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_neutralBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_neutralBackgroundSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -418,7 +418,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_attentionBackgroundInverseSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_attentionBackgroundInverseSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -438,7 +438,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object obj1 = extension.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(_neutralBackgroundInverseSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(_neutralBackgroundInverseSolidColorBrush, obj1);
             context.PopParent();
             return property;
             }
@@ -488,7 +488,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj4 = extension0.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(gradientStop1, obj4);
             context.PopParent();
             // The stop is added only after its colour is resolved and its own parent entry has
             // been popped.
@@ -506,7 +506,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj6 = extension1.ProvideValue(context2);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(gradientStop3, obj6);
             context.PopParent();
             gradientStops2.Add(gradientStop2);
             // This pops the brush pushed at the start. It must come after both stop pops.
@@ -544,7 +544,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj4 = extension0.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(gradientStop1, obj4);
             context.PopParent();
             gradientStops1.Add(gradientStop);
             Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
@@ -560,7 +560,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj6 = extension1.ProvideValue(context2);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(gradientStop3, obj6);
             context.PopParent();
             gradientStops2.Add(gradientStop2);
             // This closes the brush's push after both stops have been popped and added.
@@ -604,7 +604,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj4 = extension0.ProvideValue(context1);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(gradientStop1, obj4);
             context.PopParent();
             gradientStops1.Add(gradientStop);
             Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
@@ -618,7 +618,7 @@ namespace CompiledAvaloniaXaml {
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
             object obj6 = extension1.ProvideValue(context2);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.pj(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(gradientStop3, obj6);
             context.PopParent();
             gradientStops2.Add(gradientStop2);
             context.PopParent();

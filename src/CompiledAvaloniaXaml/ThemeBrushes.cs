@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml
             // The context holds the outer service provider, the shared service singleton, and the
             // avares URI recorded as the document's base URI. The same context is handed to every
             // deferred brush, so it is still referenced after Populate returns.
-            var context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { r.v.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
+            var context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { XamlIlNamespaceInfo.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
             // RootObject and IntermediateRoot both point at the dictionary being filled before
             // anything is pushed.
             context.RootObject = resources;

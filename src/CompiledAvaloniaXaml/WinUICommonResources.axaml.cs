@@ -311,7 +311,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = null;
             // The value is applied once through a setter, not through a binding, so nothing here
             // reacts to later theme changes.
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -326,7 +326,7 @@ namespace CompiledAvaloniaXaml
             // The URI identifies this resource file to the context, so lookups and errors made
             // through it are tied to this file. Every brush built in this file shares one context
             // shape, so a change here affects all of them.
-            var c = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(parent, new object[] { r.v.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
+            var c = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(parent, new object[] { XamlIlNamespaceInfo.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
             // A null parent is allowed. The context is then built without a root object, and
             // resource lookups can only walk the parents pushed onto it.
             if (parent!=null)
@@ -357,7 +357,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -375,7 +375,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -393,7 +393,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -412,7 +412,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -488,7 +488,7 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
@@ -506,20 +506,17 @@ namespace CompiledAvaloniaXaml
             c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
             var g2_0 = g0_1.ProvideValue(g1_0);
             c.ProvideTargetProperty = null;
-            XamlDynamicSetters.pi(g0_0, g2_0);
+            XamlDynamicSetters.SetColor(g0_0, g2_0);
             c.PopParent();
             return g0_0;
         }
         }
-    }
-    public partial class r
-    {
-    internal class u : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
-        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new u();
+    internal class XamlIlBindingPathHelper : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
+        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new XamlIlBindingPathHelper();
         public global::System.Collections.Generic.IReadOnlyDictionary<string, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces => global::XamlIlContext.XmlNamespaceInfo.Default;
         }
-    internal class v : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
-        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new v();
+    internal class XamlIlNamespaceInfo : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {
+        public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton = new XamlIlNamespaceInfo();
         public global::System.Collections.Generic.IReadOnlyDictionary<string, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces => global::XamlIlContext.XmlNamespaceInfo.Default;
         }
     }

@@ -37,7 +37,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = null;
                 // A StaticResource value is looked up once, here, while the brush is built. A
                 // theme change made after that does not reach this brush unless it is built again.
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 // Pops the brush pushed above. Dropping this would leave it on the stack as a
                 // false parent for later lookups.
                 __xaml_context.PopParent();
@@ -56,7 +56,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -116,7 +116,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -133,7 +133,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -150,7 +150,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -167,7 +167,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -184,7 +184,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -201,7 +201,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -218,7 +218,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -235,7 +235,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -252,7 +252,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -269,7 +269,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -286,7 +286,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -408,7 +408,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value = __xaml_type_2.ProvideValue(__xaml_context_3);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_25, value);
+                XamlDynamicSetters.SetColor(parent_25, value);
                 // The stop's parent is popped before the stop is added to the list, so the lookup
                 // above ran with the stop as the current parent.
                 __xaml_context.PopParent();
@@ -425,7 +425,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value_2 = __xaml_type_4.ProvideValue(__xaml_context_4);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_26, value_2);
+                XamlDynamicSetters.SetColor(parent_26, value_2);
                 __xaml_context.PopParent();
                 ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)parent_19).Add(__xaml_type_3);
                 __xaml_context.PopParent();
@@ -458,7 +458,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value = __xaml_type_2.ProvideValue(__xaml_context_3);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_25, value);
+                XamlDynamicSetters.SetColor(parent_25, value);
                 __xaml_context.PopParent();
                 ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)parent_16).Add(__xaml_type_1);
                 var parent_19 = ((global::Avalonia.Media.GradientBrush)parent_13).GradientStops;
@@ -472,7 +472,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value_2 = __xaml_type_4.ProvideValue(__xaml_context_4);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_26, value_2);
+                XamlDynamicSetters.SetColor(parent_26, value_2);
                 __xaml_context.PopParent();
                 ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)parent_19).Add(__xaml_type_3);
                 __xaml_context.PopParent();
@@ -512,7 +512,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value = __xaml_type_2.ProvideValue(__xaml_context_3);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_30, value);
+                XamlDynamicSetters.SetColor(parent_30, value);
                 __xaml_context.PopParent();
                 ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)parent_21).Add(__xaml_type_1);
                 var parent_24 = ((global::Avalonia.Media.GradientBrush)parent_20).GradientStops;
@@ -528,7 +528,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
                 var value_2 = __xaml_type_4.ProvideValue(__xaml_context_4);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pj(parent_31, value_2);
+                XamlDynamicSetters.SetColor(parent_31, value_2);
                 __xaml_context.PopParent();
                 ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)parent_24).Add(__xaml_type_3);
                 __xaml_context.PopParent();
@@ -551,7 +551,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -568,7 +568,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -585,7 +585,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -602,7 +602,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }
@@ -619,7 +619,7 @@ namespace CompiledAvaloniaXaml
                 __xaml_context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = __xaml_type_1.ProvideValue(__xaml_context_2);
                 __xaml_context.ProvideTargetProperty = null;
-                XamlDynamicSetters.pi(parent_3, value);
+                XamlDynamicSetters.SetColor(parent_3, value);
                 __xaml_context.PopParent();
                 return __xaml_root;
             }

@@ -10,9 +10,9 @@ using Avalonia.Media;
 /// </summary>
 public static class XamlDynamicSetters
 {
-    public static void pi(SolidColorBrush target, object? value) => Apply(target, SolidColorBrush.ColorProperty, value);
+    public static void SetColor(SolidColorBrush target, object? value) => Apply(target, SolidColorBrush.ColorProperty, value);
 
-    public static void pj(GradientStop target, object? value) => Apply(target, GradientStop.ColorProperty, value);
+    public static void SetColor(GradientStop target, object? value) => Apply(target, GradientStop.ColorProperty, value);
 
     private static void Apply(AvaloniaObject target, AvaloniaProperty property, object? value)
     {
