@@ -24,28 +24,25 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightLayerOnMicaBaseAltFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
             // The brush becomes the current parent so that the resource lookup runs with it in
             // scope. Each PushParent must be matched by a PopParent before the method returns.
             // Otherwise the context is left holding this brush as parent.
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseAltFillColorSecondaryBrush = obj;
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorSecondary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             // Setting the target property before ProvideValue tells the extension that it is
             // filling SolidColorBrush.ColorProperty. The property is cleared right after, so a
             // later ProvideValue on the same context does not see it as its target.
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             // ProvideValue returns object, so the value reaches the brush below without a
             // compile-time type check.
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseAltFillColorSecondaryBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             // This pop pairs with the push above. Keep the pair around the lookup if steps are
             // reordered.
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern as the brush above, for the
@@ -54,18 +51,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightLayerOnMicaBaseAltFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseAltFillColorTertiaryBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTertiary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseAltFillColorTertiaryBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "LayerOnMicaBaseAltFillColorTransparent". The brush
@@ -74,18 +68,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightLayerOnMicaBaseAltFillColorTransparentBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseAltFillColorTransparentBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTransparent");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseAltFillColorTransparentBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorBase". The local variable
@@ -94,18 +85,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSolidBackgroundFillColorBaseBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseFillColorDefaultBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBase");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseFillColorDefaultBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorSecondary".
@@ -113,18 +101,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSolidBackgroundFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseFillColorSecondaryBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorSecondary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseFillColorSecondaryBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorTertiary".
@@ -132,18 +117,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSolidBackgroundFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseFillColorTertiaryBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorTertiary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseFillColorTertiaryBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorQuarternary". The key must
@@ -152,18 +134,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSolidBackgroundFillColorQuarternaryBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseFillColorQuarternaryBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorQuarternary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseFillColorQuarternaryBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Follows the same pattern, for "SolidBackgroundFillColorBaseAlt".
@@ -171,18 +150,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSolidBackgroundFillColorBaseAltBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseFillColorDefaultBaseAltBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBaseAlt");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_baseFillColorDefaultBaseAltBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Unlike the other solid brushes, this one binds Color to "SystemAccentColor" as a
@@ -192,22 +168,19 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorAttentionBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _baseAccentDefaultSolidColorBrush = obj;
-            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColor");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
+            var extension = new Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColor");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             // For a dynamic resource the extension yields a binding, not a colour. That is why the
             // result is applied with Bind below rather than assigned.
-            IBinding obj1 = extension0.ProvideValue(context1);
+            IBinding binding = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
             // The binding is attached to ColorProperty of this brush. A one-time assignment would
             // not keep the colour in step with the resource.
-            Avalonia.AvaloniaObjectExtensions.Bind(_baseAccentDefaultSolidColorBrush, Avalonia.Media.SolidColorBrush.ColorProperty, obj1, (object)null);
+            Avalonia.AvaloniaObjectExtensions.Bind(brush, Avalonia.Media.SolidColorBrush.ColorProperty, binding, (object)null);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorSuccess", using the same push, target, resolve and
@@ -216,18 +189,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorSuccessBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _successDefaultSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccess");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_successDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorCaution", using the same order of steps.
@@ -235,18 +205,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorCautionBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _cautionDefaultSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCaution");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_cautionDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorCritical", using the same order of steps.
@@ -254,18 +221,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorCriticalBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _criticalDefaultSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCritical");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_criticalDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorNeutral", using the same order of steps.
@@ -273,18 +237,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorNeutralBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _neutralDefaultSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutral");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_neutralDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorSolidNeutral". The local variable name differs from
@@ -293,18 +254,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorSolidNeutralBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _neutralInverseDefaultSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutral");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_neutralInverseDefaultSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorAttentionBackground", using the same order of
@@ -313,18 +271,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _attentionBackgroundSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorAttentionBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_attentionBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorSuccessBackground", using the same order of steps.
@@ -332,18 +287,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorSuccessBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _successBackgroundSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccessBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_successBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorCautionBackground", using the same order of steps.
@@ -351,18 +303,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorCautionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _cautionBackgroundSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCautionBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_cautionBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorCriticalBackground", using the same order of steps.
@@ -370,18 +319,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorCriticalBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _criticalBackgroundSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCriticalBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_criticalBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorNeutralBackground", using the same order of steps.
@@ -389,18 +335,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _neutralBackgroundSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutralBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_neutralBackgroundSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorSolidAttentionBackground". The local variable name
@@ -409,18 +352,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorSolidAttentionBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _attentionBackgroundInverseSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidAttentionBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_attentionBackgroundInverseSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Static lookup of "SystemFillColorSolidNeutralBackground". The local variable name
@@ -429,18 +369,15 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemFillColorSolidNeutralBackgroundBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.SolidColorBrush property = new Avalonia.Media.SolidColorBrush();
-            Avalonia.Media.SolidColorBrush obj = property;
-            context.PushParent((object)obj);
-            Avalonia.Media.SolidColorBrush _neutralBackgroundInverseSolidColorBrush = obj;
+            Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
+            context.PushParent((object)brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutralBackground");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
-            object obj1 = extension.ProvideValue(context1);
+            object value = extension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(_neutralBackgroundInverseSolidColorBrush, obj1);
+            XamlDynamicSetters.SetColor(brush, value);
             context.PopParent();
-            return property;
+            return brush;
             }
             /// <summary>
             /// Builds a stroke gradient that runs from "ControlStrokeColorSecondary" to
@@ -450,68 +387,58 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightControlElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
-            Avalonia.Media.LinearGradientBrush obj = property;
+            Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
             // The brush stays pushed until the final PopParent. Each gradient stop is pushed and
             // popped inside it, so the stack unwinds as stop, stop, then brush.
-            context.PushParent((object)obj);
-            ((Avalonia.Media.Brush)obj).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            context.PushParent((object)brush);
+            ((Avalonia.Media.Brush)brush).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
             // Start and end use absolute units along Y, so the gradient always spans 3 units
             // whatever the height of the painted area. Beyond the last stop, the last colour
             // holds. For example, on a 32-unit-tall control the blend covers only 3 of the 32
             // units.
-            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
-            obj.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
+            brush.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
+            brush.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
             // The next step mirrors the brush vertically about the transform origin set above, at
             // relative Y 0.5, which is the middle of the painted area. As a result the 3-unit band
             // lands on the bottom edge instead of the top. Dropping either the ScaleY of -1 or
             // that origin moves the band elsewhere.
-            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
-            ((Avalonia.Media.Brush)obj).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            ((Avalonia.Media.Brush)brush).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
             {
             ScaleY = -1.0
             };
-            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = linearGradientBrush;
-            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj1 = gradientStop;
-            context.PushParent((object)obj1);
+            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)firstStop);
             // Offset 0.33 over the 3-unit span keeps the secondary colour solid for about the
             // first unit (0.33 × 3 ≈ 1). The colour then blends into the default colour, which is
             // reached at 3 units.
-            obj1.Offset = 0.33;
-            Avalonia.Media.GradientStop gradientStop1 = obj1;
-            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            firstStop.Offset = 0.33;
+            var firstExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
             // The target here is GradientStop.ColorProperty, not the brush's Color. The lookup is
             // therefore resolved for the stop.
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj4 = extension0.ProvideValue(context1);
+            object firstValue = firstExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(firstStop, firstValue);
             context.PopParent();
             // The stop is added only after its colour is resolved and its own parent entry has
             // been popped.
-            gradientStops1.Add(gradientStop);
-            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj5 = gradientStop2;
-            context.PushParent((object)obj5);
+            stops.Add(firstStop);
+            Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)secondStop);
             // Offset 1.0 puts the default colour exactly at the 3-unit end point. Stops are added
             // in ascending order, 0.33 then 1.0.
-            obj5.Offset = 1.0;
-            Avalonia.Media.GradientStop gradientStop3 = obj5;
-            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            secondStop.Offset = 1.0;
+            var secondExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj6 = extension1.ProvideValue(context2);
+            object secondValue = secondExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(secondStop, secondValue);
             context.PopParent();
-            gradientStops2.Add(gradientStop2);
+            stops.Add(secondStop);
             // This pops the brush pushed at the start. It must come after both stop pops.
             context.PopParent();
-            return (object)linearGradientBrush;
+            return (object)brush;
             }
             /// <summary>
             /// Builds a gradient in relative units from the top (0) to the bottom (1) of the
@@ -524,48 +451,38 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightCircleElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
-            Avalonia.Media.LinearGradientBrush obj = property;
-            context.PushParent((object)obj);
-            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Relative);
-            obj.EndPoint = new Avalonia.RelativePoint(0.0, 1.0, Avalonia.RelativeUnit.Relative);
-            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
-            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = obj;
-            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj1 = gradientStop;
-            context.PushParent((object)obj1);
+            Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
+            context.PushParent((object)brush);
+            brush.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Relative);
+            brush.EndPoint = new Avalonia.RelativePoint(0.0, 1.0, Avalonia.RelativeUnit.Relative);
+            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)firstStop);
             // At 0.5 the upper half keeps the default colour, because the first stop's colour
             // extends back to offset 0.
-            obj1.Offset = 0.5;
-            Avalonia.Media.GradientStop gradientStop1 = obj1;
-            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            firstStop.Offset = 0.5;
+            var firstExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj4 = extension0.ProvideValue(context1);
+            object firstValue = firstExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(firstStop, firstValue);
             context.PopParent();
-            gradientStops1.Add(gradientStop);
-            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj5 = gradientStop2;
-            context.PushParent((object)obj5);
+            stops.Add(firstStop);
+            Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)secondStop);
             // The blend zone is 0.7 − 0.5 = 0.2 of the height. Moving either offset widens or
             // narrows it.
-            obj5.Offset = 0.7;
-            Avalonia.Media.GradientStop gradientStop3 = obj5;
-            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            secondStop.Offset = 0.7;
+            var secondExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj6 = extension1.ProvideValue(context2);
+            object secondValue = secondExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(secondStop, secondValue);
             context.PopParent();
-            gradientStops2.Add(gradientStop2);
+            stops.Add(secondStop);
             // This closes the brush's push after both stops have been popped and added.
             context.PopParent();
-            return (object)linearGradientBrush;
+            return (object)brush;
             }
             /// <summary>
             /// Uses the same geometry as the Secondary-to-Default stroke gradient: a 3-unit
@@ -575,56 +492,46 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightAccentControlElevationBorderBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            Avalonia.Media.LinearGradientBrush property = new Avalonia.Media.LinearGradientBrush();
-            Avalonia.Media.LinearGradientBrush obj = property;
-            context.PushParent((object)obj);
-            ((Avalonia.Media.Brush)obj).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
+            context.PushParent((object)brush);
+            ((Avalonia.Media.Brush)brush).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
             // Like the first gradient, this uses absolute units from 0 to 3 along Y. The offsets
             // below are fractions of those 3 units.
-            obj.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
-            obj.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
+            brush.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
+            brush.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
             // The vertical mirror about relative Y 0.5 that follows moves the band to the bottom
             // edge. It relies on the origin set just above.
-            Avalonia.Media.LinearGradientBrush linearGradientBrush = obj;
-            ((Avalonia.Media.Brush)obj).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            ((Avalonia.Media.Brush)brush).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
             {
             ScaleY = -1.0
             };
-            Avalonia.Media.LinearGradientBrush linearGradientBrush1 = linearGradientBrush;
-            Avalonia.Media.GradientStops gradientStops1 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj1 = gradientStop;
-            context.PushParent((object)obj1);
-            obj1.Offset = 0.33;
-            Avalonia.Media.GradientStop gradientStop1 = obj1;
+            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)firstStop);
+            firstStop.Offset = 0.33;
             // The first stop at 0.33 (about 1 unit) is "ControlStrokeColorOnAccentSecondary". The
             // stop at 1.0 (3 units) is "ControlStrokeColorOnAccentDefault".
-            var extension0 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentSecondary");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context1 = context;
+            var firstExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentSecondary");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj4 = extension0.ProvideValue(context1);
+            object firstValue = firstExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop1, obj4);
+            XamlDynamicSetters.SetColor(firstStop, firstValue);
             context.PopParent();
-            gradientStops1.Add(gradientStop);
-            Avalonia.Media.GradientStops gradientStops2 = ((Avalonia.Media.GradientBrush)linearGradientBrush1).GradientStops;
-            Avalonia.Media.GradientStop gradientStop2 = new Avalonia.Media.GradientStop();
-            Avalonia.Media.GradientStop obj5 = gradientStop2;
-            context.PushParent((object)obj5);
-            obj5.Offset = 1.0;
-            Avalonia.Media.GradientStop gradientStop3 = obj5;
-            var extension1 = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentDefault");
-            XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context2 = context;
+            stops.Add(firstStop);
+            Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
+            context.PushParent((object)secondStop);
+            secondStop.Offset = 1.0;
+            var secondExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentDefault");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
-            object obj6 = extension1.ProvideValue(context2);
+            object secondValue = secondExtension.ProvideValue(context);
             context.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(gradientStop3, obj6);
+            XamlDynamicSetters.SetColor(secondStop, secondValue);
             context.PopParent();
-            gradientStops2.Add(gradientStop2);
+            stops.Add(secondStop);
             context.PopParent();
             // The stack is back to its state on entry. Both stops and the brush have each been
             // popped once.
-            return (object)linearGradientBrush;
+            return (object)brush;
             }
             /// <summary>
             /// Builds a brush with a fixed colour and no resource lookup, so theme or resource

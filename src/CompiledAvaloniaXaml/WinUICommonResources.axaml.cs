@@ -9,282 +9,267 @@ namespace CompiledAvaloniaXaml
     public partial class XamlIlPopulateTrampoline
     {
     private partial class XamlClosure_2 {
-        public static object BuildTextControlBackgroundPointerOver(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundPointerOver(System.IServiceProvider serviceProvider)
         {
             // Each call builds a fresh brush, so two consumers of the same key never share or
             // mutate one instance. The same applies to every builder below.
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
             // The brush is pushed as the current parent before the colour is resolved. The
             // resource lookup then starts from this brush and walks outward. Resolving before the
             // push would search from the wrong starting point.
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorSecondary");
-            var g0_1 = c;
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorSecondary");
             // The target property must be set before ProvideValue. The extension reads it to know
             // it is producing a value for ColorProperty.
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
             // The target is cleared straight after use so a later extension on the same context
             // never sees this stale target.
-            c.ProvideTargetProperty = null;
+            context.ProvideTargetProperty = null;
             // Binding rather than assigning keeps the colour tied to the resource key. When the
             // palette switches between light and dark, the brush updates without being rebuilt.
-            g0_0.Bind(c0_0, g1_0);
+            brush.Bind(property, binding);
             // The pop must pair with the push above. If an exception escapes between them, the
             // parent stack is left one entry deep.
-            c.PopParent();
-            return g0_0;
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlBackgroundFocused(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundFocused(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorInputActive");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorInputActive");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlBackgroundDisabled(System.IServiceProvider d)
+        public static object BuildTextControlBackgroundDisabled(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorDisabled");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlFillColorDisabled");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
             // Text brush that follows the primary text colour live.
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlBorderBrushDisabled(System.IServiceProvider d)
+        public static object BuildTextControlBorderBrushDisabled(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlForeground(System.IServiceProvider d)
+        public static object BuildTextControlForeground(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Same key as the builder above, but each call still returns its own brush. Changing one
         /// key does not change the others, so all three must be edited together to stay in step.
         /// </summary>
-        public static object BuildTextControlForegroundPointerOver(System.IServiceProvider d)
+        public static object BuildTextControlForegroundPointerOver(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// A third live brush on the primary text colour, kept separate from the two above.
         /// </summary>
-        public static object BuildTextControlForegroundFocused(System.IServiceProvider d)
+        public static object BuildTextControlForegroundFocused(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorPrimary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlPlaceholderForeground(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForeground(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Same key as the builder above, built as an independent brush.
         /// </summary>
-        public static object BuildTextControlPlaceholderForegroundPointerOver(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundPointerOver(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorSecondary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlPlaceholderForegroundFocused(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundFocused(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorTertiary");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorTertiary");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
-        public static object BuildTextControlPlaceholderForegroundDisabled(System.IServiceProvider d)
+        public static object BuildTextControlPlaceholderForegroundDisabled(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorDisabled");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("TextFillColorDisabled");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Uses the strong stroke colour, distinct from the default stroke used by the neighbouring
         /// builders.
         /// </summary>
-        public static object BuildProgressBarBackground(System.IServiceProvider d)
+        public static object BuildProgressBarBackground(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrongStrokeColorDefault");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrongStrokeColorDefault");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
         
         /// <summary>
         /// Same stroke key as BuildTextControlBorderBrushDisabled. The two brushes are separate objects, so restyling one
         /// leaves the other unchanged.
         /// </summary>
-        public static object BuildProgressBarBorderBrush(System.IServiceProvider d)
+        public static object BuildProgressBarBorderBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("ControlStrokeColorDefault");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Warning brush that tracks the caution fill colour live.
         /// </summary>
-        public static object BuildProgressBarPausedForegroundColor(System.IServiceProvider d)
+        public static object BuildProgressBarPausedForegroundColor(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCaution");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCaution");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Error brush that tracks the critical fill colour live.
         /// </summary>
-        public static object BuildProgressBarErrorForegroundColor(System.IServiceProvider d)
+        public static object BuildProgressBarErrorForegroundColor(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCritical");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemFillColorCritical");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
     }
     }
@@ -295,25 +280,24 @@ namespace CompiledAvaloniaXaml
         /// The colour is resolved once, when the brush is built. A later palette switch does not
         /// change this brush, unlike the dynamic brushes built with Bind.
         /// </summary>
-        public static object BuildTextFillColorPrimaryBrush(System.IServiceProvider d)
+        public static object BuildTextFillColorPrimaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
             // A static lookup needs the key to exist when this runs. A key defined only later, or
             // only in a dictionary not yet merged, will fail to resolve at load.
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorPrimary");
-            var g1_0 = c;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorPrimary");
             // The target property is set so the static lookup can convert its result to a Color
             // for ColorProperty.
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
             // The value is applied once through a setter, not through a binding, so nothing here
             // reacts to later theme changes.
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         
@@ -326,189 +310,180 @@ namespace CompiledAvaloniaXaml
             // The URI identifies this resource file to the context, so lookups and errors made
             // through it are tied to this file. Every brush built in this file shares one context
             // shape, so a change here affects all of them.
-            var c = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(parent, new object[] { XamlIlNamespaceInfo.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(parent, new object[] { XamlIlNamespaceInfo.Singleton }, "avares://ps3-disc-dumper/Styles/WinUICommonResources.axaml");
             // A null parent is allowed. The context is then built without a root object, and
             // resource lookups can only walk the parents pushed onto it.
             if (parent!=null)
             {
-                var g0_0 = parent.GetService(typeof(global::Avalonia.Markup.Xaml.IRootObjectProvider));
+                var rootProvider = parent.GetService(typeof(global::Avalonia.Markup.Xaml.IRootObjectProvider));
                 // The root object provider is optional. When it is absent, RootObject stays unset
                 // rather than failing, so callers must not assume it is present.
-                if (g0_0!=null)
+                if (rootProvider!=null)
                 {
                     // The cast assumes the root of this file is a ResourceDictionary. A different
                     // root type would throw InvalidCastException here.
-                    c.RootObject = (global::Avalonia.Controls.ResourceDictionary)((global::Avalonia.Markup.Xaml.IRootObjectProvider)g0_0).RootObject;
+                    context.RootObject = (global::Avalonia.Controls.ResourceDictionary)((global::Avalonia.Markup.Xaml.IRootObjectProvider)rootProvider).RootObject;
                 }
             }
-            return c;
+            return context;
         }
 
         /// <summary>
         /// Fixed-at-load brush on the secondary text colour.
         /// </summary>
-        public static object BuildTextFillColorSecondaryBrush(System.IServiceProvider d)
+        public static object BuildTextFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorSecondary");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorSecondary");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Fixed-at-load brush on the tertiary text colour.
         /// </summary>
-        public static object BuildTextFillColorTertiaryBrush(System.IServiceProvider d)
+        public static object BuildTextFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorTertiary");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorTertiary");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Fixed-at-load brush on the disabled text colour.
         /// </summary>
-        public static object BuildTextFillColorDisabledBrush(System.IServiceProvider d)
+        public static object BuildTextFillColorDisabledBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorDisabled");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorDisabled");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Fixed-at-load brush on the inverse text colour. Because it is static, it keeps the
         /// palette that was active when it was built.
         /// </summary>
-        public static object BuildTextFillColorInverseBrush(System.IServiceProvider d)
+        public static object BuildTextFillColorInverseBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorInverse");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorInverse");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Live accent brush. It follows accent changes because it binds rather than copies.
         /// </summary>
-        public static object BuildAccentTextFillColorPrimaryBrush(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorPrimaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Same accent key as BuildAccentTextFillColorPrimaryBrush, as a separate brush instance.
         /// </summary>
-        public static object BuildAccentTextFillColorSecondaryBrush(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorSecondaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight3");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Live accent brush one step from the Light3 pair above.
         /// </summary>
-        public static object BuildAccentTextFillColorTertiaryBrush(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorTertiaryBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var c0_0 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var c0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight2");
-            var g0_1 = c;
-            c.ProvideTargetProperty = c0_0;
-            var g1_0 = c0_1.ProvideValue(g0_1);
-            c.ProvideTargetProperty = null;
-            g0_0.Bind(c0_0, g1_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorLight2");
+            context.ProvideTargetProperty = property;
+            var binding = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            brush.Bind(property, binding);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Disabled accent text is resolved once at load, even though the accent brushes above it
         /// are live. These can drift apart after a theme switch.
         /// </summary>
-        public static object BuildAccentTextFillColorDisabledBrush(System.IServiceProvider d)
+        public static object BuildAccentTextFillColorDisabledBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("AccentTextFillColorDisabled");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("AccentTextFillColorDisabled");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
 
         /// <summary>
         /// Selected text on accent, fixed at load like the other static brushes.
         /// </summary>
-        public static object BuildTextOnAccentFillColorSelectedTextBrush(System.IServiceProvider d)
+        public static object BuildTextOnAccentFillColorSelectedTextBrush(System.IServiceProvider serviceProvider)
         {
-            var c = CreateContext(d);
-            var g0_0 = new global::Avalonia.Media.SolidColorBrush();
-            c.PushParent(g0_0);
-            var g0_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextOnAccentFillColorSelectedText");
-            var g1_0 = c;
-            c.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-            var g2_0 = g0_1.ProvideValue(g1_0);
-            c.ProvideTargetProperty = null;
-            XamlDynamicSetters.SetColor(g0_0, g2_0);
-            c.PopParent();
-            return g0_0;
+            var context = CreateContext(serviceProvider);
+            var brush = new global::Avalonia.Media.SolidColorBrush();
+            context.PushParent(brush);
+            var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextOnAccentFillColorSelectedText");
+            context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+            var value = extension.ProvideValue(context);
+            context.ProvideTargetProperty = null;
+            XamlDynamicSetters.SetColor(brush, value);
+            context.PopParent();
+            return brush;
         }
         }
     internal class XamlIlBindingPathHelper : global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider {

@@ -295,26 +295,25 @@ namespace CompiledAvaloniaXaml
             public static object BuildLightToggleSwitchFillOn(global::System.IServiceProvider sp)
             {
                 var context = CreateContext(sp);
-                global::Avalonia.Media.SolidColorBrush __o1 = new global::Avalonia.Media.SolidColorBrush();
-                var __parentStack = __o1;
+                global::Avalonia.Media.SolidColorBrush brush = new global::Avalonia.Media.SolidColorBrush();
                 // Pushes the brush so the dynamic resource lookup searches outward from it. The
                 // matching pop comes after the binding is attached.
-                context.PushParent(__parentStack);
+                context.PushParent(brush);
 
-                global::Avalonia.StyledProperty<global::Avalonia.Media.Color> __property1 = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-                global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension __value1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"SystemAccentColorDark1");
+                global::Avalonia.StyledProperty<global::Avalonia.Media.Color> property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"SystemAccentColorDark1");
                 // The extension reads the target property from the context while it produces the
                 // binding, so the property is set just for that call.
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-                global::Avalonia.Data.IBinding __binding1 = __value1.ProvideValue(context);
+                global::Avalonia.Data.IBinding binding = extension.ProvideValue(context);
                 // Clearing the target property keeps it from leaking into later values produced
                 // with this context.
                 context.ProvideTargetProperty = null;
                 // The binding is attached before the brush is returned, so the caller gets a brush
                 // that already tracks the resource.
-                global::Avalonia.AvaloniaObjectExtensions.Bind(__parentStack, __property1, __binding1, null);
+                global::Avalonia.AvaloniaObjectExtensions.Bind(brush, property, binding, null);
                 context.PopParent();
-                return __o1;
+                return brush;
             }
         }
     }
