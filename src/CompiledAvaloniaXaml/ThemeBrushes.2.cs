@@ -28,7 +28,7 @@ namespace CompiledAvaloniaXaml {
             // The brush becomes the current parent so that the resource lookup runs with it in
             // scope. Each PushParent must be matched by a PopParent before the method returns.
             // Otherwise the context is left holding this brush as parent.
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorSecondary");
             // Setting the target property before ProvideValue tells the extension that it is
             // filling SolidColorBrush.ColorProperty. The property is cleared right after, so a
@@ -52,7 +52,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTertiary");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -69,7 +69,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("LayerOnMicaBaseAltFillColorTransparent");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -86,7 +86,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBase");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -102,7 +102,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorSecondary");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -118,7 +118,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorTertiary");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -135,7 +135,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorQuarternary");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -151,7 +151,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBaseAlt");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -169,7 +169,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColor");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             // For a dynamic resource the extension yields a binding, not a colour. That is why the
@@ -190,7 +190,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccess");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -206,7 +206,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCaution");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -222,7 +222,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCritical");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -238,7 +238,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutral");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -255,7 +255,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutral");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -272,7 +272,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorAttentionBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -288,7 +288,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccessBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -304,7 +304,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCautionBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -320,7 +320,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCriticalBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -336,7 +336,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutralBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -353,7 +353,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidAttentionBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -370,7 +370,7 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.SolidColorBrush brush = new Avalonia.Media.SolidColorBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             var extension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutralBackground");
             context.ProvideTargetProperty = Avalonia.Media.SolidColorBrush.ColorProperty;
             object value = extension.ProvideValue(context);
@@ -390,8 +390,8 @@ namespace CompiledAvaloniaXaml {
             Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
             // The brush stays pushed until the final PopParent. Each gradient stop is pushed and
             // popped inside it, so the stack unwinds as stop, stop, then brush.
-            context.PushParent((object)brush);
-            ((Avalonia.Media.Brush)brush).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            context.PushParent(brush);
+            brush.TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
             // Start and end use absolute units along Y, so the gradient always spans 3 units
             // whatever the height of the painted area. Beyond the last stop, the last colour
             // holds. For example, on a 32-unit-tall control the blend covers only 3 of the 32
@@ -402,13 +402,13 @@ namespace CompiledAvaloniaXaml {
             // relative Y 0.5, which is the middle of the painted area. As a result the 3-unit band
             // lands on the bottom edge instead of the top. Dropping either the ScaleY of -1 or
             // that origin moves the band elsewhere.
-            ((Avalonia.Media.Brush)brush).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            brush.Transform = new Avalonia.Media.ScaleTransform()
             {
             ScaleY = -1.0
             };
-            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStops stops = brush.GradientStops;
             Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)firstStop);
+            context.PushParent(firstStop);
             // Offset 0.33 over the 3-unit span keeps the secondary colour solid for about the
             // first unit (0.33 × 3 ≈ 1). The colour then blends into the default colour, which is
             // reached at 3 units.
@@ -425,7 +425,7 @@ namespace CompiledAvaloniaXaml {
             // been popped.
             stops.Add(firstStop);
             Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)secondStop);
+            context.PushParent(secondStop);
             // Offset 1.0 puts the default colour exactly at the 3-unit end point. Stops are added
             // in ascending order, 0.33 then 1.0.
             secondStop.Offset = 1.0;
@@ -438,7 +438,7 @@ namespace CompiledAvaloniaXaml {
             stops.Add(secondStop);
             // This pops the brush pushed at the start. It must come after both stop pops.
             context.PopParent();
-            return (object)brush;
+            return brush;
             }
             /// <summary>
             /// Builds a gradient in relative units from the top (0) to the bottom (1) of the
@@ -452,12 +452,12 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
-            context.PushParent((object)brush);
+            context.PushParent(brush);
             brush.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Relative);
             brush.EndPoint = new Avalonia.RelativePoint(0.0, 1.0, Avalonia.RelativeUnit.Relative);
-            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStops stops = brush.GradientStops;
             Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)firstStop);
+            context.PushParent(firstStop);
             // At 0.5 the upper half keeps the default colour, because the first stop's colour
             // extends back to offset 0.
             firstStop.Offset = 0.5;
@@ -469,7 +469,7 @@ namespace CompiledAvaloniaXaml {
             context.PopParent();
             stops.Add(firstStop);
             Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)secondStop);
+            context.PushParent(secondStop);
             // The blend zone is 0.7 − 0.5 = 0.2 of the height. Moving either offset widens or
             // narrows it.
             secondStop.Offset = 0.7;
@@ -482,7 +482,7 @@ namespace CompiledAvaloniaXaml {
             stops.Add(secondStop);
             // This closes the brush's push after both stops have been popped and added.
             context.PopParent();
-            return (object)brush;
+            return brush;
             }
             /// <summary>
             /// Uses the same geometry as the Secondary-to-Default stroke gradient: a 3-unit
@@ -493,21 +493,21 @@ namespace CompiledAvaloniaXaml {
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
             Avalonia.Media.LinearGradientBrush brush = new Avalonia.Media.LinearGradientBrush();
-            context.PushParent((object)brush);
-            ((Avalonia.Media.Brush)brush).TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
+            context.PushParent(brush);
+            brush.TransformOrigin = new Avalonia.RelativePoint(0.0, 0.5, Avalonia.RelativeUnit.Relative);
             // Like the first gradient, this uses absolute units from 0 to 3 along Y. The offsets
             // below are fractions of those 3 units.
             brush.StartPoint = new Avalonia.RelativePoint(0.0, 0.0, Avalonia.RelativeUnit.Absolute);
             brush.EndPoint = new Avalonia.RelativePoint(0.0, 3.0, Avalonia.RelativeUnit.Absolute);
             // The vertical mirror about relative Y 0.5 that follows moves the band to the bottom
             // edge. It relies on the origin set just above.
-            ((Avalonia.Media.Brush)brush).Transform = (Avalonia.Media.ITransform)new Avalonia.Media.ScaleTransform()
+            brush.Transform = new Avalonia.Media.ScaleTransform()
             {
             ScaleY = -1.0
             };
-            Avalonia.Media.GradientStops stops = ((Avalonia.Media.GradientBrush)brush).GradientStops;
+            Avalonia.Media.GradientStops stops = brush.GradientStops;
             Avalonia.Media.GradientStop firstStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)firstStop);
+            context.PushParent(firstStop);
             firstStop.Offset = 0.33;
             // The first stop at 0.33 (about 1 unit) is "ControlStrokeColorOnAccentSecondary". The
             // stop at 1.0 (3 units) is "ControlStrokeColorOnAccentDefault".
@@ -519,7 +519,7 @@ namespace CompiledAvaloniaXaml {
             context.PopParent();
             stops.Add(firstStop);
             Avalonia.Media.GradientStop secondStop = new Avalonia.Media.GradientStop();
-            context.PushParent((object)secondStop);
+            context.PushParent(secondStop);
             secondStop.Offset = 1.0;
             var secondExtension = new Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentDefault");
             context.ProvideTargetProperty = Avalonia.Media.GradientStop.ColorProperty;
@@ -531,7 +531,7 @@ namespace CompiledAvaloniaXaml {
             context.PopParent();
             // The stack is back to its state on entry. Both stops and the brush have each been
             // popped once.
-            return (object)brush;
+            return brush;
             }
             /// <summary>
             /// Builds a brush with a fixed colour and no resource lookup, so theme or resource
@@ -541,7 +541,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorWindowTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -553,7 +553,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorWindowColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -564,7 +564,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorButtonFaceColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -575,7 +575,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorButtonTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -586,7 +586,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorHighlightColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -597,7 +597,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorHighlightTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -608,7 +608,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorHotlightColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };
@@ -619,7 +619,7 @@ namespace CompiledAvaloniaXaml {
             public static object BuildLightSystemColorGrayTextColorBrush(System.IServiceProvider serviceProvider)
             {
             XamlIlContext.Context<Avalonia.Controls.ResourceDictionary> context = CreateContext(serviceProvider);
-            return (object)new Avalonia.Media.SolidColorBrush()
+            return new Avalonia.Media.SolidColorBrush()
             {
             Color = Avalonia.Media.Color.FromUInt32(4294902015U)
             };

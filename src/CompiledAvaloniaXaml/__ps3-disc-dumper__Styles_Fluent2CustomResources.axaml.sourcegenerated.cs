@@ -301,7 +301,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
 
                 global::Avalonia.StyledProperty<global::Avalonia.Media.Color> property = global::Avalonia.Media.SolidColorBrush.ColorProperty;
-                global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension((object)"SystemAccentColorDark1");
+                global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("SystemAccentColorDark1");
                 // The extension reads the target property from the context while it produces the
                 // binding, so the property is set just for that call.
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;

@@ -27,7 +27,7 @@ namespace CompiledAvaloniaXaml
                 // The target property is set just around ProvideValue so the extension resolves
                 // the named resource as a Color for SolidColorBrush.Color, not as a brush or an
                 // untyped object.
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 // Cleared straight after use so a later extension on the same context never sees
                 // this stale target.
@@ -47,7 +47,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SolidBackgroundFillColorBaseAlt");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -73,7 +73,7 @@ namespace CompiledAvaloniaXaml
                 context.ProvideTargetProperty = null;
                 // Bound rather than set. A plain assignment would fix the colour at its current
                 // value and lose the live updates.
-                brush.Bind((AvaloniaProperty)targetProperty, binding);
+                brush.Bind(targetProperty, binding);
                 context.PopParent();
                 return brush;
             }
@@ -84,7 +84,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccess");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -98,7 +98,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCaution");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -112,7 +112,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCritical");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutral");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -140,7 +140,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutral");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -154,7 +154,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorAttentionBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -168,7 +168,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSuccessBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -182,7 +182,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCautionBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorCriticalBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -210,7 +210,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorNeutralBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -224,7 +224,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidAttentionBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -238,7 +238,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("SystemFillColorSolidNeutralBackground");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -348,32 +348,32 @@ namespace CompiledAvaloniaXaml
                 // Below y = 3 the brush keeps padding with the last stop's colour, so everything
                 // past the band is ControlStrokeColorDefault.
                 brush.EndPoint = new global::Avalonia.RelativePoint(0, 3, global::Avalonia.RelativeUnit.Absolute);
-                var stops = ((global::Avalonia.Media.GradientBrush)brush).GradientStops;
+                var stops = brush.GradientStops;
                 var firstStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(firstStop);
                 // 0.33 of the 3 px span is about 1 px. The top pixel is the secondary stroke
                 // colour, which then blends into the default by y = 3.
                 firstStop.Offset = 0.33;
                 var firstExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var firstValue = firstExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(firstStop, firstValue);
                 // The stop's parent is popped before the stop is added to the list, so the lookup
                 // above ran with the stop as the current parent.
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(firstStop);
+                stops.Add(firstStop);
                 var secondStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(secondStop);
                 // Offset 1 is the bottom of the 3 px band.
                 secondStop.Offset = 1;
                 var secondExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var secondValue = secondExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(secondStop, secondValue);
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(secondStop);
+                stops.Add(secondStop);
                 context.PopParent();
                 return brush;
             }
@@ -391,27 +391,27 @@ namespace CompiledAvaloniaXaml
                 // for example 0 to 32 px on a 32 px tall control.
                 brush.StartPoint = new global::Avalonia.RelativePoint(0, 0, global::Avalonia.RelativeUnit.Relative);
                 brush.EndPoint = new global::Avalonia.RelativePoint(0, 1, global::Avalonia.RelativeUnit.Relative);
-                var stops = ((global::Avalonia.Media.GradientBrush)brush).GradientStops;
+                var stops = brush.GradientStops;
                 var firstStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(firstStop);
                 firstStop.Offset = 0.5;
                 var firstExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorDefault");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var firstValue = firstExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(firstStop, firstValue);
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(firstStop);
+                stops.Add(firstStop);
                 var secondStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(secondStop);
                 secondStop.Offset = 0.7;
                 var secondExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorSecondary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var secondValue = secondExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(secondStop, secondValue);
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(secondStop);
+                stops.Add(secondStop);
                 context.PopParent();
                 return brush;
             }
@@ -434,31 +434,31 @@ namespace CompiledAvaloniaXaml
                 // cover y = 0..3 covers y = 29..32, so the secondary colour lands on the bottom
                 // pixel.
                 brush.Transform = new global::Avalonia.Media.ScaleTransform() { ScaleY = -1 };
-                var stops = ((global::Avalonia.Media.GradientBrush)brush).GradientStops;
+                var stops = brush.GradientStops;
                 var firstStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(firstStop);
                 // About 1 px of the 3 px band (0.33 × 3) before the flip, which becomes the last
                 // pixel after it.
                 firstStop.Offset = 0.33;
                 var firstExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentSecondary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var firstValue = firstExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(firstStop, firstValue);
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(firstStop);
+                stops.Add(firstStop);
                 var secondStop = new global::Avalonia.Media.GradientStop();
                 context.PushParent(secondStop);
                 // After the flip, offset 1 marks the top of the bottom band, at y = 29 on a 32 px
                 // control.
                 secondStop.Offset = 1;
                 var secondExtension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("ControlStrokeColorOnAccentDefault");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.GradientStop.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.GradientStop.ColorProperty;
                 var secondValue = secondExtension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(secondStop, secondValue);
                 context.PopParent();
-                ((Avalonia.Collections.AvaloniaList<Avalonia.Media.GradientStop>)stops).Add(secondStop);
+                stops.Add(secondStop);
                 context.PopParent();
                 return brush;
             }
@@ -473,7 +473,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorPrimary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -487,7 +487,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorSecondary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -501,7 +501,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorTertiary");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -515,7 +515,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorDisabled");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
@@ -529,7 +529,7 @@ namespace CompiledAvaloniaXaml
                 var brush = new global::Avalonia.Media.SolidColorBrush();
                 context.PushParent(brush);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension("TextFillColorInverse");
-                context.ProvideTargetProperty = (Avalonia.StyledProperty<Avalonia.Media.Color>)global::Avalonia.Media.SolidColorBrush.ColorProperty;
+                context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var value = extension.ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 XamlDynamicSetters.SetColor(brush, value);
