@@ -17,6 +17,6 @@ public partial class Main : UserControl
 	private void OnResized(object sender, SizeChangedEventArgs e)
 	{
 		// Progress panel takes the rest of the 500-wide row beside Cancel and its margin.
-		if (e.WidthChanged) ProgressBar.Width = 500 - ProgressBar.Margin.Right - e.NewSize.Width;
+		if (e.WidthChanged) ProgressPanel.Width = 500 - ProgressPanel.Margin.Right - e.NewSize.Width;
 	}
 }

@@ -29,14 +29,14 @@ public partial class Settings : UserControl
     /// <param name="e">Параметры события.</param>
     private void OnLoad(object? sender, RoutedEventArgs e)
     {
-        var vMargin = SettingsPanel.Margin;
+        var margin = SettingsPanel.Margin;
         // The control must be hosted inside a Window when it loads. Otherwise the lookup returns
         // null and this line throws.
-        var vIsExtendedIntoWindowDecorations = this.FindAncestorOfType<Window>()!.IsExtendedIntoWindowDecorations;
+        var isExtendedIntoWindowDecorations = this.FindAncestorOfType<Window>()!.IsExtendedIntoWindowDecorations;
         // The top offset is 16 when the window draws its own title bar, and 50 otherwise.
-        var vUIMargin = vIsExtendedIntoWindowDecorations ? 16 : 50;
+        var topOffset = isExtendedIntoWindowDecorations ? 16 : 50;
         // The offsets are added to the current margin, so the left and right sides are kept. For
         // example, a top of 10 becomes 26 or 60, and a bottom of 10 becomes 26.
-        SettingsPanel.Margin = new Thickness(vMargin.Left, vMargin.Top + vUIMargin, vMargin.Right, vMargin.Bottom + 16);
+        SettingsPanel.Margin = new Thickness(margin.Left, margin.Top + topOffset, margin.Right, margin.Bottom + 16);
     }
 }
