@@ -285,7 +285,7 @@ namespace CompiledAvaloniaXaml
             public static object BuildLightToggleSwitchKnobFillOn(global::System.IServiceProvider sp)
             {
                 var context = CreateContext(sp);
-                return new global::Avalonia.Media.SolidColorBrush() {Color = global::Avalonia.Media.Color.FromUInt32(4294967295U)};
+                return new global::Avalonia.Media.SolidColorBrush() {Color = global::Avalonia.Media.Color.FromUInt32(uint.MaxValue)};
             }
             /// <summary>
             /// Unlike the fixed-colour brushes, this one binds its colour to
