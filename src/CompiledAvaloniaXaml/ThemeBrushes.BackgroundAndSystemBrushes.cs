@@ -254,11 +254,11 @@ namespace CompiledAvaloniaXaml
             public static object BuildSystemColorWindowTextColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorWindowColorBrush(global::System.IServiceProvider param)
@@ -266,71 +266,71 @@ namespace CompiledAvaloniaXaml
                 // The context is created but not used, because no resource lookup happens for a
                 // fixed colour.
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorButtonFaceColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorButtonTextColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorHighlightColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorHighlightTextColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorHotlightColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             public static object BuildSystemColorGrayTextColorBrush(global::System.IServiceProvider param)
             {
                 var context = CreateContext(param);
-                var __xaml_root = new global::Avalonia.Media.SolidColorBrush()
+                var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = Avalonia.Media.Color.FromUInt32(4294902015U)
                 };
-                return __xaml_root;
+                return brush;
             }
 
             /// <summary>
